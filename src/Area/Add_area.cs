@@ -31,7 +31,7 @@ namespace Restaurants_System.Area
             DGV_Area.Columns[2].DefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Regular);
         }
 
-        Delevery Area = new Delevery();
+        BL.Delevery Area = new BL.Delevery();
         DataTable tbl_Area = new DataTable();
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace Restaurants_System.Receive_Cash
 {
     public partial class Create_customer_receive_cash : System.Windows.Forms.UserControl
     {
-        Delevery Delevery_Man = new Delevery();
+        BL.Delevery Delevery_Man = new BL.Delevery();
         InvoiceCL InvoiceCL = new InvoiceCL();
         Acount_cl AccountCL = new Acount_cl();
         Login_CL LoginCL = new Login_CL();

@@ -1,0 +1,80 @@
+namespace Restaurants_System.Properties
+{
+    /// <summary>
+    /// The user's settings: the database connection that Connect edits (server, Database, Mode,
+    /// ID, password), the receipt printer, and whether tax and service are charged.
+    /// </summary>
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string server
+        {
+            get { return ((string)(this["server"])); }
+            set { this["server"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Restaurants_System")]
+        public string Database
+        {
+            get { return ((string)(this["Database"])); }
+            set { this["Database"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("SQL")]
+        public string Mode
+        {
+            get { return ((string)(this["Mode"])); }
+            set { this["Mode"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("pos")]
+        public string ID
+        {
+            get { return ((string)(this["ID"])); }
+            set { this["ID"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("pos")]
+        public string password
+        {
+            get { return ((string)(this["password"])); }
+            set { this["password"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string printer_name
+        {
+            get { return ((string)(this["printer_name"])); }
+            set { this["printer_name"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool Tax_status
+        {
+            get { return ((bool)(this["Tax_status"])); }
+            set { this["Tax_status"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool Service_status
+        {
+            get { return ((bool)(this["Service_status"])); }
+            set { this["Service_status"] = value; }
+        }
+    }
+}
