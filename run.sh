@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# ./run.sh test   installs what is missing, builds, loads a fresh test database and runs the tests
+# ./run.sh test [dotnet test options]  installs what is missing, builds, loads a fresh test
+#                 database and runs the tests
 # ./run.sh start  installs what is missing, builds, and starts the database, the stand-in and the program
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -51,7 +52,7 @@ standin() {
 case "${1:-}" in
   test)
     install; build; database; load_schema "$TEST_DB"; standin
-    RS_TEST_DB="$TEST_DB" xvfb-run -a -s "-screen 0 1280x800x24" dotnet test tests/Restaurants_System.Tests --no-build -nologo
+    RS_TEST_DB="$TEST_DB" xvfb-run -a -s "-screen 0 1280x800x24" dotnet test tests/Restaurants_System.Tests --no-build -nologo "${@:2}"
     ;;
   start)
     install; build; database
