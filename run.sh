@@ -22,7 +22,6 @@ install() {
 
 build() {
   dotnet build Restaurants_System.slnx -v q -nologo
-  dotnet build stubs/SqlServer/SqlServer.csproj -c Release -v q -nologo
 }
 
 database() {
@@ -44,7 +43,7 @@ load_schema() {
 
 standin() {
   if ! (exec 3<>/dev/tcp/127.0.0.1/"$PORT") 2>/dev/null; then
-    nohup dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port "$PORT" >/tmp/sqlserver-standin.log 2>&1 &
+    nohup dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port "$PORT" >/tmp/sqlserver-standin.log 2>&1 &
     for _ in $(seq 30); do (exec 3<>/dev/tcp/127.0.0.1/"$PORT") 2>/dev/null && break; sleep 1; done
   fi
 }
