@@ -81,6 +81,9 @@ namespace Restaurants_System.Delevery
         //clear data of form
         void Clear_Date()
         {
+            // Mono raises RowsRemoved on the rebind below even for an empty grid, and order_summery
+            // then parses the fee, so the fee is set first.
+            Delevery_serviceTxt.Texts = "0.0";
             tbl_Res_lounge.Rows.Clear();
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
             dateTimePicker.Value = DateTime.Now;
@@ -92,7 +95,6 @@ namespace Restaurants_System.Delevery
             sub_totle_txt.Texts = "";
             noteTxt.Texts = "";
             tax_value_txt.Texts = "";
-            Delevery_serviceTxt.Texts = "0.0";
             percentage_DiscountChek.Checked = false;
             Discount_cash_Chek.Checked = false;
             // Clearing the rows first, then rebinding, empties the grid. RowsRemoved is raised for
@@ -297,6 +299,9 @@ namespace Restaurants_System.Delevery
             // Rebinding refreshes the grid after a row has been added to the table.
             P:
                 DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+                // Mono's grid raises no RowsAdded for rows of the bound table, so the amounts and
+                // the totals are computed here.
+                DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
             }
         }
         /// <summary>
@@ -468,6 +473,10 @@ namespace Restaurants_System.Delevery
         /// </summary>
         private void DGV_Res_Lonuge_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Setting the amount and total cells below raises this event again (Mono raises it for
+            // every new value), so a change of those two columns must not recompute, or it never ends.
+            if (e.ColumnIndex == AmountTxt.Index || e.ColumnIndex == TotleAmount.Index)
+                return;
             for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
             {
                 // A zero or negative quantity is reset to 1. That write raises this handler again

@@ -1,8 +1,13 @@
 using Restaurants_System.Ab_Control;
 using Restaurants_System.Area;
 using Restaurants_System.Customer;
+using Restaurants_System.Delevery;
 using Restaurants_System.Delevery_man;
+using Restaurants_System.Receive_Cash;
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -163,6 +168,188 @@ namespace Restaurants_System.Tests
             Assert.Equal(new[] { " اسم الطيار موجود مسبقا" }, Ui.Messages(() => Ui.Click(screen, "save_but_Click")));
             Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM Delevery_man WHERE Delevery_man_Name = @p0", name));
             screen.FindForm().Dispose();
+        }
+        /// <summary>A kitchen department with its printer, a category in it and one product.</summary>
+        private static string Menu(string category, string printer, out int dep)
+        {
+            string product = Unique("pizza");
+            Query("INSERT INTO Department (Dep_name, PrinterName) VALUES (@p0, @p1)", Unique("dep"), printer);
+            dep = Convert.ToInt32(Scalar("SELECT MAX(Dep_id) FROM Department"));
+            Query("INSERT INTO classification (Name, Dep_id) VALUES (@p0, @p1)", category, dep);
+            Query("INSERT INTO Product (Name, selling_price, Category_id) SELECT @p0, 30, MAX(classification_ID) FROM classification", product);
+            return product;
+        }
+
+        private static int OpenShift()
+        {
+            Query("INSERT INTO aleuhda (admin_ID, Start_Balance, Login_date, aleuhda_status) VALUES (1, 0, NOW(), 1)");
+            Query("UPDATE admin SET aleuhda_status = 1 WHERE admin_ID = 1");
+            return Convert.ToInt32(Scalar("SELECT MAX(aleuhda_id) FROM aleuhda"));
+        }
+
+        private static void CloseShift(int shift)
+        {
+            Query("UPDATE aleuhda SET aleuhda_status = 0, finish_date = NOW() WHERE aleuhda_id = @p0", shift);
+            Query("UPDATE admin SET aleuhda_status = 0 WHERE admin_ID = 1");
+        }
+
+        /// <summary>Presses the button of a flow panel whose text starts with the text.</summary>
+        private static void Press(object screen, string panel, string text, string handler)
+        {
+            Control button = Ui.Get<FlowLayoutPanel>(screen, panel).Controls.Cast<Control>().First(b => b.Text.StartsWith(text));
+            MethodInfo method = screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+            try { method.Invoke(screen, new object[] { button, EventArgs.Empty }); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Runs the action; returns what the stand-in printers wrote, one line each.</summary>
+        private static string[] Printed(Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try { action(); }
+            finally { Console.SetOut(console); }
+            return printed.ToString().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToArray();
+        }
+
+        /// <summary>While the action runs, the dialog T is handled once it shows.</summary>
+        private static void OnDialog<T>(Action<T> handle, Action action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                handle(dialog);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        private static void Choose(ComboBox combo, string text)
+        {
+            combo.SelectedIndex = combo.FindStringExact(text);
+        }
+
+        private static void Tick(object screen, string code)
+        {
+            foreach (DataGridViewRow row in Ui.Get<DataGridView>(screen, "DGV_assign_Delevery_man").Rows)
+                if (row.Cells["code"].Value.ToString() == code)
+                    row.Cells["choose"].Value = true;
+        }
+
+        /// <summary>
+        /// Takes a delivery order of one product for the customer found through the search dialog;
+        /// returns its code and the kitchen tickets printed.
+        /// </summary>
+        private static string TakeOrder(Delevery_frm screen, string category, string product, string customer, out string[] tickets)
+        {
+            string code = Ui.Get<Label>(screen, "InvoiceLbl").Text;
+            Press(screen, "flowLayoutPanel1", category, "Button_Clicked_Prod_Button");
+            Press(screen, "flowLayoutPanel2", product, "prod_Button_click");
+            OnDialog<Search_Customer_Frm>(dialog =>
+            {
+                Fill(dialog, "Search_txt", customer);
+                Pick(dialog, "DGV_Customer", "Cus_Name", customer, "Choose_But_Click");
+            }, () => Ui.Click(screen, "Search_customer_But_Click"));
+            Assert.Equal(customer, Ui.Get<ComboBox>(screen, "Get_CusCoboBox").Text);
+            string[] printed = null;
+            Assert.Equal(new[] { "تم تاكيد الطلب" }, Ui.Messages(() => printed = Printed(() => Ui.Click(screen, "save_But_Click"))));
+            tickets = printed;
+            return code;
+        }
+
+        [Fact]
+        public void Two_delivery_orders_are_taken_dispatched_with_a_rider_and_one_is_paid_in()
+        {
+            string north = Unique("north"), south = Unique("south"), ali = Unique("ali"), omar = Unique("omar"), rider = Unique("rider");
+            string category = Unique("cat"), printer = Unique("K");
+            AddArea(north, "10");
+            AddArea(south, "20");
+            int aliId = AddCustomer(ali, "0155", north), omarId = AddCustomer(omar, "0166", south);
+            int riderId = AddRider(rider);
+            int dep;
+            string product = Menu(category, printer, out dep);
+            Properties.Settings.Default.printer_name = "Receipt";
+            int shift = OpenShift();
+            try
+            {
+                Delevery_frm screen = Show(new Delevery_frm());
+                string[] tickets1, tickets2;
+                string code1 = TakeOrder(screen, category, product, ali, out tickets1);
+                string code2 = TakeOrder(screen, category, product, omar, out tickets2);
+                var orders = Query("SELECT o.order_id, o.order_type, o.customer_ID, o.delevery_Service, o.final_temp, o.total_amount, o.aleuhda_id, d.send_status " +
+                    "FROM orders o JOIN Delevery d ON d.order_id = o.order_id WHERE o.code IN (@p0, @p1) ORDER BY o.order_id", code1, code2);
+                int order1 = Convert.ToInt32(orders.Rows[0][0]), order2 = Convert.ToInt32(orders.Rows[1][0]);
+                Assert.Equal(new object[] { order1, "delivery", aliId, 10.0, 30.0, 40.0, shift, false }, orders.Rows[0].ItemArray);
+                Assert.Equal(new object[] { order2, "delivery", omarId, 20.0, 30.0, 50.0, shift, false }, orders.Rows[1].ItemArray);
+                Assert.Equal(new[] { "PRINT Restaurants_System.Crystal.Delevery_Fast_food_Kitchen @order_id=" + order1 + " @Dep_id=" + dep + " printer=" + printer }, tickets1);
+                Assert.Equal(new[] { "PRINT Restaurants_System.Crystal.Delevery_Fast_food_Kitchen @order_id=" + order2 + " @Dep_id=" + dep + " printer=" + printer }, tickets2);
+                screen.FindForm().Dispose();
+
+                assign_Delevery_Man_frm assign = new assign_Delevery_Man_frm();
+                assign.Show();
+                Choose(Ui.Get<ComboBox>(assign, "Getdelevery_manCoboBox"), rider);
+                Tick(assign, code1);
+                Tick(assign, code2);
+                Assert.Equal(new[] {
+                    "PRINT Restaurants_System.Crystal.Delevery_invoice @order_id=" + order1 + " printer=Receipt",
+                    "PRINT Restaurants_System.Crystal.Delevery_invoice @order_id=" + order2 + " printer=Receipt" },
+                    Printed(() => Ui.Click(assign, "send_and_print_But_Click")));
+                Assert.DoesNotContain(Ui.Get<DataGridView>(assign, "DGV_assign_Delevery_man").Rows.Cast<DataGridViewRow>(), r => r.Cells["code"].Value.ToString() == code1);
+                assign.Dispose();
+                Assert.Equal(90.0, Scalar("SELECT Delevery_man_Balance FROM Delevery_man WHERE Delevery_man_ID = @p0", riderId));
+
+                Create_customer_receive_cash cash = Show(new Create_customer_receive_cash());
+                Choose(Ui.Get<ComboBox>(cash, "Getdelevery_manCoboBox"), rider);
+                Assert.Equal(2, Ui.Get<DataGridView>(cash, "DGV_assign_Delevery_man").Rows.Count);
+                Tick(cash, code1);
+                Assert.Equal(new[] { "تم إنشاء أذن الاستلام بنجاح" }, Ui.Messages(() => Ui.Click(cash, "receive_from_man_But_Click")));
+                cash.FindForm().Dispose();
+
+                Assert.Equal(50.0, Scalar("SELECT Delevery_man_Balance FROM Delevery_man WHERE Delevery_man_ID = @p0", riderId));
+                Assert.Equal("1 1 " + riderId + ", 1 0 " + riderId, string.Join(", ", Query("SELECT send_status, paid_status, Delevery_man_ID FROM Delevery WHERE order_id IN (@p0, @p1) ORDER BY order_id", order1, order2)
+                    .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0]) + " " + Convert.ToInt32(r[1]) + " " + r[2])));
+                Assert.Equal(new object[] { 40.0, aliId, shift, "استلام من طيار" },
+                    Query("SELECT Bond_value, customer_ID, aleuhda_id, note FROM customer_cash_receive WHERE customer_ID IN (@p0, @p1)", aliId, omarId).Rows.Cast<System.Data.DataRow>().Single().ItemArray);
+            }
+            finally { CloseShift(shift); }
+        }
+
+        [Fact]
+        public void A_delivery_order_without_a_customer_is_refused()
+        {
+            string category = Unique("cat");
+            int dep;
+            string product = Menu(category, "K", out dep);
+            int shift = OpenShift();
+            try
+            {
+                Delevery_frm screen = Show(new Delevery_frm());
+                string code = Ui.Get<Label>(screen, "InvoiceLbl").Text;
+                Press(screen, "flowLayoutPanel1", category, "Button_Clicked_Prod_Button");
+                Press(screen, "flowLayoutPanel2", product, "prod_Button_click");
+                Assert.Equal(new[] { " يجب تحديد اسم العميل" }, Ui.Messages(() => Ui.Click(screen, "save_But_Click")));
+                Assert.Null(Scalar("SELECT order_id FROM orders WHERE code = @p0", code));
+                screen.FindForm().Dispose();
+            }
+            finally { CloseShift(shift); }
+        }
+
+        [Fact]
+        public void A_dispatch_without_a_ticked_order_is_refused()
+        {
+            string rider = Unique("rider");
+            int riderId = AddRider(rider);
+            assign_Delevery_Man_frm assign = new assign_Delevery_Man_frm();
+            assign.Show();
+            Choose(Ui.Get<ComboBox>(assign, "Getdelevery_manCoboBox"), rider);
+            Assert.Equal(new[] { "يجب تحديد فاتورة علي الاقل " }, Ui.Messages(() => Ui.Click(assign, "send_and_print_But_Click")));
+            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Delevery WHERE Delevery_man_ID = @p0", riderId));
+            assign.Dispose();
         }
     }
 }
