@@ -212,7 +212,7 @@ namespace Restaurants_System.Restaurant_lounge
                     tbl_Res_lounge.Rows.Add(row);
                 }
                 DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
-                order_summery();
+                DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
             }
             else
             {
@@ -289,6 +289,9 @@ namespace Restaurants_System.Restaurant_lounge
             row["discount_Percentage"] = product.Rows[0][1].ToString();
             tbl_Res_lounge.Rows.Add(row);
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            // Mono's grid raises no RowsAdded for rows of the bound table, so the amounts and the
+            // totals are computed here.
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
         }
 
         #endregion
@@ -297,6 +300,10 @@ namespace Restaurants_System.Restaurant_lounge
 
         private void DGV_Res_Lonuge_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Setting the amount and total cells below raises this event again on Mono, so a
+            // change of those two columns must not recompute.
+            if (e.ColumnIndex == AmountTxt.Index || e.ColumnIndex == TotleAmount.Index)
+                return;
             for (var i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
                 if (double.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) > 0)
                 {

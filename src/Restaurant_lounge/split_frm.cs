@@ -179,6 +179,10 @@ namespace Restaurants_System.Restaurant_lounge
 
         private void DGV_Split_order_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Setting the amount and total cells below raises this event again on Mono, so a change
+            // of those two columns must not recompute, or it never ends.
+            if (e.ColumnIndex == AmountTxt.Index || e.ColumnIndex == TotleAmount.Index)
+                return;
             for (int i = 0; i < DGV_Split_order.Rows.Count; i++)
             {
                 // A quantity can only be lowered to at most the ordered amount kept in

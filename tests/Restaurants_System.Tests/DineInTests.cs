@@ -1,14 +1,26 @@
 using Restaurants_System.Ab_Control;
+using Restaurants_System.Restaurant_lounge;
 using Restaurants_System.Tables;
 using Restaurants_System.Witer;
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace Restaurants_System.Tests
 {
-    public class DineInTests : DbTest
+    public class DineInTests : DbTest, IDisposable
     {
+        private readonly object shift = Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1");
+
+        public void Dispose()
+        {
+            Query("UPDATE admin SET aleuhda_status = @p0 WHERE admin_ID = 1", shift);
+        }
+
         /// <summary>Shows the screen in a form, as Main_frm does, so its Load runs and its grids bind.</summary>
         private static T Open<T>(T screen) where T : Control
         {
@@ -159,6 +171,215 @@ namespace Restaurants_System.Tests
             Assert.Equal(new[] { "تم إنشاء الطاولة بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Table_save_but_Click")));
             Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM tables_Sections WHERE Name = @p0", hall));
             Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM `tables` WHERE table_Name = 'T1' AND tables_Sections_id = @p0", hallId));
+        }
+
+        // ------------------------------------------------------------ issue 11: dine-in orders
+
+        /// <summary>A section with two tables, a waiter and four products of a kitchen department.</summary>
+        private class Hall
+        {
+            public object Section, Table1, Table2, Waiter, Category;
+            public object[] Products = new object[4];
+        }
+
+        private static Hall NewHall()
+        {
+            Hall h = new Hall();
+            string name = Unique("hall");
+            Query("UPDATE admin SET aleuhda_status = 1 WHERE admin_ID = 1");
+            Query("INSERT INTO tables_Sections (Name) VALUES (@p0)", name);
+            h.Section = Scalar("SELECT tables_Sections_id FROM tables_Sections WHERE Name = @p0", name);
+            Query("INSERT INTO `tables` (table_Name, tables_Sections_id) VALUES ('1', @p0), ('2', @p0)", h.Section);
+            h.Table1 = Scalar("SELECT tables_id FROM `tables` WHERE tables_Sections_id = @p0 AND table_Name = '1'", h.Section);
+            h.Table2 = Scalar("SELECT tables_id FROM `tables` WHERE tables_Sections_id = @p0 AND table_Name = '2'", h.Section);
+            Query("INSERT INTO Witer (Name) VALUES (@p0)", name);
+            h.Waiter = Scalar("SELECT Witer_ID FROM Witer WHERE Name = @p0", name);
+            Query("INSERT INTO Department (Dep_name, PrinterName) VALUES (@p0, 'kitchen-printer')", name);
+            Query("INSERT INTO classification (Name, Dep_id) VALUES (@p0, (SELECT MAX(Dep_id) FROM Department))", name);
+            h.Category = Scalar("SELECT MAX(classification_ID) FROM classification");
+            for (int i = 0; i < 4; i++)
+            {
+                Query("INSERT INTO Product (Name, selling_price, Category_id) VALUES (@p0, @p1, @p2)", name + i, 10 * (i + 1), h.Category);
+                h.Products[i] = Scalar("SELECT Product_ID FROM Product WHERE Name = @p0", name + i);
+            }
+            return h;
+        }
+
+        /// <summary>Presses the button of a panel whose Tag is the id, as the user clicks it.</summary>
+        private static void Press(Control screen, string panel, object id)
+        {
+            foreach (Control c in Ui.Get<FlowLayoutPanel>(screen, panel).Controls)
+                if (c.Tag.ToString() == id.ToString())
+                {
+                    ((Button)c).PerformClick();
+                    return;
+                }
+            throw new Exception(id + " is not in " + panel);
+        }
+
+        private static Choose_table Table(Hall h, object table)
+        {
+            Choose_table screen = Open(new Choose_table());
+            Press(screen, "Sections_flow", h.Section);
+            Press(screen, "Tables_flow", table);
+            return screen;
+        }
+
+        private static void Order(Choose_table screen, Hall h, params int[] products)
+        {
+            Press(screen, "flowLayoutPanel1", h.Category);
+            foreach (int p in products)
+                Press(screen, "flowLayoutPanel2", h.Products[p]);
+        }
+
+        /// <summary>Runs the action and returns the kitchen tickets it printed.</summary>
+        private static int Kitchen_tickets(Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try { action(); }
+            finally { Console.SetOut(console); }
+            return printed.ToString().Split('\n').Count(l => l.Contains("Delevery_Fast_food_Kitchen"));
+        }
+
+        /// <summary>
+        /// Runs the action, which opens modal forms; each step acts on its form once that form is
+        /// the last one open. Every message box is answered No (closing an OK box too).
+        /// </summary>
+        private static List<string> Dialogs(Action action, params KeyValuePair<Type, Action<Form>>[] steps)
+        {
+            List<string> texts = new List<string>();
+            List<Timer> timers = new List<Timer>();
+            Queue<KeyValuePair<Type, Action<Form>>> queue = new Queue<KeyValuePair<Type, Action<Form>>>(steps);
+            Action drive = null;
+            drive = () =>
+            {
+                Timer timer = new Timer { Interval = 50 };
+                timers.Add(timer);
+                bool done = false;
+                timer.Tick += (s, e) =>
+                {
+                    if (timers.Last() != timer) return;
+                    List<Form> open = Application.OpenForms.Cast<Form>().ToList();
+                    foreach (Form box in open)
+                    {
+                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text == null) continue;
+                        texts.Add((string)text.GetValue(box));
+                        box.DialogResult = DialogResult.No;
+                        return;
+                    }
+                    if (done || queue.Count == 0 || open.Count == 0 || open.Last().GetType() != queue.Peek().Key || !open.Last().Visible)
+                        return;
+                    done = true;
+                    Action<Form> step = queue.Dequeue().Value;
+                    drive();
+                    step(open.Last());
+                };
+                timer.Start();
+            };
+            drive();
+            try { action(); }
+            finally { foreach (Timer t in timers) { t.Stop(); t.Dispose(); } }
+            Assert.Empty(queue);
+            return texts;
+        }
+
+        private static KeyValuePair<Type, Action<Form>> On<T>(Action<T> step) where T : Form
+        {
+            return new KeyValuePair<Type, Action<Form>>(typeof(T), f => step((T)f));
+        }
+
+        [Fact]
+        public void A_table_order_is_opened_extended_moved_split_and_paid()
+        {
+            Hall h = NewHall();
+            Choose_table screen = Table(h, h.Table1);
+            Ui.Get<ComboBox>(screen, "WiterCBX").SelectedValue = h.Waiter;
+            Order(screen, h, 0, 1, 2);
+            Assert.Equal(1, Kitchen_tickets(() =>
+                Assert.Equal(new[] { "تم حفظ الطلب" }, Ui.Messages(() => Ui.Click(screen, "Save_But_Click")))));
+            object order = Scalar("SELECT order_id FROM orders WHERE tables_id = @p0 AND status = 'open'", h.Table1);
+            Assert.Equal("dine_in|60|3|" + h.Waiter, Scalar("SELECT CONCAT_WS('|', order_type, final_temp, number_of_items, Witer_ID) FROM orders WHERE order_id = @p0", order));
+            Assert.Equal("busy", Scalar("SELECT status FROM `tables` WHERE tables_id = @p0", h.Table1));
+
+            // Back at table 1: the order is shown and one more item goes to the kitchen alone.
+            screen = Table(h, h.Table1);
+            Assert.Equal(3, Ui.Get<DataGridView>(screen, "DGV_Res_Lonuge").Rows.Count);
+            Order(screen, h, 3);
+            Assert.Equal(1, Kitchen_tickets(() => Ui.Messages(() => Ui.Click(screen, "Save_But_Click"))));
+            Assert.Equal("4|100|1", Scalar("SELECT CONCAT_WS('|', COUNT(*), SUM(totleAmoun), SUM(is_extra)) FROM order_details WHERE order_id = @p0", order));
+
+            // Move it to table 2.
+            Ui.Get<ComboBox>(screen, "Free_tables_CBX").SelectedValue = h.Table2;
+            Assert.Equal(new[] { "تم نقل الطلب" }, Ui.Messages(() => Ui.Click(screen, "Switch_But_Click")));
+            Assert.Equal(h.Table2, Scalar("SELECT tables_id FROM orders WHERE order_id = @p0", order));
+            Assert.Equal("free|busy", Scalar("SELECT GROUP_CONCAT(status ORDER BY table_Name SEPARATOR '|') FROM `tables` WHERE tables_Sections_id = @p0", h.Section));
+
+            // Split the first two items (10 + 20) off into their own bill and pay it.
+            Dialogs(() => Ui.Click(screen, "Split_But_Click"),
+                On<split_frm>(split =>
+                {
+                    foreach (DataGridViewRow row in split.DGV_Split_order.Rows)
+                        if (row.Index < 2) row.Cells["choose"].Value = true;
+                    Ui.Click(split, "Split_to_new_invoice_But_Click");
+                }),
+                On<Pay_form>(pay =>
+                {
+                    Assert.Equal("30.00", Ui.Get<Label>(pay, "total_final_lbl").Text);
+                    Ui.Click(pay, "Pay_But_Click");
+                }),
+                On<split_frm>(split => split.Close()));
+            Assert.Equal("closed|30|30|" + h.Table2, Scalar("SELECT CONCAT_WS('|', status, final_temp, total_amount, tables_id) FROM orders WHERE orginal_order_id = @p0", order));
+            Assert.Equal("open|70", Scalar("SELECT CONCAT_WS('|', status, final_temp) FROM orders WHERE order_id = @p0", order));
+            Assert.Equal("busy", Scalar("SELECT status FROM `tables` WHERE tables_id = @p0", h.Table2));
+
+            // Pay the rest: 100 paid for 70.
+            List<string> texts = Dialogs(() => Ui.Click(screen, "Pay_But_Click"),
+                On<Pay_form>(pay =>
+                {
+                    Ui.Get<AbTextBox>(pay, "paidTxt").Texts = "100";
+                    Assert.Equal("30.00", Ui.Get<AbTextBox>(pay, "RaminingTxt").Texts);
+                    Ui.Click(pay, "Pay_But_Click");
+                }));
+            Assert.Contains("تم تاكيد الدفع", texts);
+            Assert.Equal("closed|70|100|30|1", Scalar("SELECT CONCAT_WS('|', status, total_amount, amount_paid, Remaining, payment_id) FROM orders WHERE order_id = @p0", order));
+            Assert.Equal("free|free", Scalar("SELECT GROUP_CONCAT(status ORDER BY table_Name SEPARATOR '|') FROM `tables` WHERE tables_Sections_id = @p0", h.Section));
+        }
+
+        [Fact]
+        public void A_second_order_is_not_opened_on_a_busy_table()
+        {
+            Hall h = NewHall();
+            Choose_table first = Table(h, h.Table1), second = Table(h, h.Table1);
+            foreach (Choose_table screen in new[] { first, second })
+            {
+                Ui.Get<ComboBox>(screen, "WiterCBX").SelectedValue = h.Waiter;
+                Order(screen, h, 0);
+            }
+            Ui.Messages(() => Ui.Click(first, "Save_But_Click"));
+            Assert.Equal(new[] { "الطاولة مشغولة بطلب اخر" }, Ui.Messages(() => Ui.Click(second, "Save_But_Click")));
+            Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM orders WHERE tables_id = @p0", h.Table1));
+        }
+
+        [Fact]
+        public void A_payment_that_is_not_a_number_is_refused()
+        {
+            Hall h = NewHall();
+            Choose_table screen = Table(h, h.Table1);
+            Ui.Get<ComboBox>(screen, "WiterCBX").SelectedValue = h.Waiter;
+            Order(screen, h, 0);
+            Ui.Messages(() => Ui.Click(screen, "Save_But_Click"));
+            List<string> texts = Dialogs(() => Ui.Click(screen, "Pay_But_Click"),
+                On<Pay_form>(pay =>
+                {
+                    Ui.Get<AbTextBox>(pay, "paidTxt").Texts = "abc";
+                    Ui.Click(pay, "Pay_But_Click");
+                    pay.Close();
+                }));
+            Assert.Equal(new[] { "يجب ادخال المبلغ المدفوع بشكل صحيح" }, texts);
+            Assert.Equal("open", Scalar("SELECT status FROM orders WHERE tables_id = @p0", h.Table1));
         }
     }
 }
