@@ -522,9 +522,9 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             this.label4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label4.AutoSize = true;
-            this.label4.Font = new System.Drawing.Font("Times New Roman", 16F);
+            this.label4.Font = new System.Drawing.Font("Times New Roman", 14F);
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label4.Location = new System.Drawing.Point(630, 14);
+            this.label4.Location = new System.Drawing.Point(640, 16);
             this.label4.Name = "label4";
             this.label4.Text = "المتر";
             // 
@@ -534,7 +534,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.WiterCBX.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.WiterCBX.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.WiterCBX.FormattingEnabled = true;
-            this.WiterCBX.Location = new System.Drawing.Point(420, 12);
+            this.WiterCBX.Location = new System.Drawing.Point(430, 12);
             this.WiterCBX.Name = "WiterCBX";
             this.WiterCBX.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.WiterCBX.Size = new System.Drawing.Size(200, 39);
@@ -543,9 +543,9 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label5.AutoSize = true;
-            this.label5.Font = new System.Drawing.Font("Times New Roman", 16F);
+            this.label5.Font = new System.Drawing.Font("Times New Roman", 14F);
             this.label5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label5.Location = new System.Drawing.Point(340, 14);
+            this.label5.Location = new System.Drawing.Point(350, 16);
             this.label5.Name = "label5";
             this.label5.Text = "الطاولة";
             // 
@@ -553,9 +553,9 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             this.Table_lbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.Table_lbl.AutoSize = true;
-            this.Table_lbl.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Bold);
+            this.Table_lbl.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold);
             this.Table_lbl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(116)))), ((int)(((byte)(143)))));
-            this.Table_lbl.Location = new System.Drawing.Point(230, 14);
+            this.Table_lbl.Location = new System.Drawing.Point(250, 16);
             this.Table_lbl.Name = "Table_lbl";
             this.Table_lbl.Text = "-";
             // 
@@ -563,9 +563,9 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             this.label11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label11.AutoSize = true;
-            this.label11.Font = new System.Drawing.Font("Times New Roman", 16F);
+            this.label11.Font = new System.Drawing.Font("Times New Roman", 14F);
             this.label11.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label11.Location = new System.Drawing.Point(110, 14);
+            this.label11.Location = new System.Drawing.Point(130, 16);
             this.label11.Name = "label11";
             this.label11.Text = "رقم الطلب";
             // 
@@ -573,9 +573,9 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             this.InvoiceLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.InvoiceLbl.AutoSize = true;
-            this.InvoiceLbl.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Bold);
+            this.InvoiceLbl.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold);
             this.InvoiceLbl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(15)))), ((int)(((byte)(116)))), ((int)(((byte)(143)))));
-            this.InvoiceLbl.Location = new System.Drawing.Point(20, 14);
+            this.InvoiceLbl.Location = new System.Drawing.Point(20, 16);
             this.InvoiceLbl.Name = "InvoiceLbl";
             this.InvoiceLbl.Text = "-";
             // 
@@ -583,7 +583,7 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             this.Sections_flow.Location = new System.Drawing.Point(525, 60);
             this.Sections_flow.Name = "Sections_flow";
-            this.Sections_flow.Size = new System.Drawing.Size(695, 60);
+            this.Sections_flow.Size = new System.Drawing.Size(695, 75);
             this.Sections_flow.Dock = System.Windows.Forms.DockStyle.Top;
             this.Sections_flow.BackColor = System.Drawing.Color.Gainsboro;
             this.Sections_flow.AutoScroll = true;
@@ -591,7 +591,7 @@ namespace Restaurants_System.Restaurant_lounge
             // 
             // Tables_flow
             // 
-            this.Tables_flow.Location = new System.Drawing.Point(525, 120);
+            this.Tables_flow.Location = new System.Drawing.Point(525, 135);
             this.Tables_flow.Name = "Tables_flow";
             this.Tables_flow.Size = new System.Drawing.Size(695, 160);
             this.Tables_flow.Dock = System.Windows.Forms.DockStyle.Top;

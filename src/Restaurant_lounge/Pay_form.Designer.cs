@@ -67,7 +67,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold);
             this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label1.Location = new System.Drawing.Point(450, 10);
+            this.label1.Location = new System.Drawing.Point(300, 10);
             this.label1.Name = "label1";
             this.label1.Text = "دفع الفاتورة";
             // 
@@ -97,7 +97,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label2.Location = new System.Drawing.Point(430, 85);
+            this.label2.Location = new System.Drawing.Point(420, 85);
             this.label2.Name = "label2";
             this.label2.Text = "الاجمالي الفرعي";
             // 
@@ -131,7 +131,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label3.Location = new System.Drawing.Point(430, 140);
+            this.label3.Location = new System.Drawing.Point(420, 140);
             this.label3.Name = "label3";
             this.label3.Text = "الضريبة";
             // 
@@ -165,7 +165,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label4.Location = new System.Drawing.Point(430, 195);
+            this.label4.Location = new System.Drawing.Point(420, 195);
             this.label4.Name = "label4";
             this.label4.Text = "الخدمة";
             // 
@@ -199,7 +199,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label5.AutoSize = true;
             this.label5.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label5.Location = new System.Drawing.Point(430, 250);
+            this.label5.Location = new System.Drawing.Point(420, 250);
             this.label5.Name = "label5";
             this.label5.Text = "الخصم";
             // 
@@ -233,7 +233,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label6.Location = new System.Drawing.Point(430, 305);
+            this.label6.Location = new System.Drawing.Point(420, 305);
             this.label6.Name = "label6";
             this.label6.Text = "الاجمالي";
             // 
@@ -253,7 +253,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label7.AutoSize = true;
             this.label7.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label7.Location = new System.Drawing.Point(430, 360);
+            this.label7.Location = new System.Drawing.Point(420, 360);
             this.label7.Name = "label7";
             this.label7.Text = "طريقة الدفع";
             // 
@@ -274,7 +274,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label8.AutoSize = true;
             this.label8.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label8.Location = new System.Drawing.Point(430, 415);
+            this.label8.Location = new System.Drawing.Point(420, 415);
             this.label8.Name = "label8";
             this.label8.Text = "المدفوع";
             // 
@@ -308,7 +308,7 @@ namespace Restaurants_System.Restaurant_lounge
             this.label9.AutoSize = true;
             this.label9.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label9.Location = new System.Drawing.Point(430, 470);
+            this.label9.Location = new System.Drawing.Point(420, 470);
             this.label9.Name = "label9";
             this.label9.Text = "الباقي";
             // 

@@ -34,6 +34,7 @@ namespace Restaurants_System.Tables
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.Sections_panel = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.Section_NameTxt = new Restaurants_System.Ab_Control.AbTextBox();
             this.Section_NO_txt = new Restaurants_System.Ab_Control.AbTextBox();
@@ -45,6 +46,7 @@ namespace Restaurants_System.Tables
             this.tables_Sections_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Section_Name = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DGV_Sections = new System.Windows.Forms.DataGridView();
+            this.Tables_panel = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
             this.Table_NameTxt = new Restaurants_System.Ab_Control.AbTextBox();
             this.Table_NO_txt = new Restaurants_System.Ab_Control.AbTextBox();
@@ -64,7 +66,9 @@ namespace Restaurants_System.Tables
             this.DGV_Tables = new System.Windows.Forms.DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_Sections)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DGV_Tables)).BeginInit();
+            this.Sections_panel.SuspendLayout();
             this.panel1.SuspendLayout();
+            this.Tables_panel.SuspendLayout();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
@@ -74,13 +78,25 @@ namespace Restaurants_System.Tables
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             // 
+            // Sections_panel
+            // 
+            this.Sections_panel.Controls.Add(this.DGV_Sections);
+            this.Sections_panel.Controls.Add(this.panel1);
+            this.Sections_panel.Controls.Add(this.Section_NO_txt);
+            this.Sections_panel.Controls.Add(this.Section_NameTxt);
+            this.Sections_panel.Controls.Add(this.label1);
+            this.Sections_panel.Location = new System.Drawing.Point(620, 0);
+            this.Sections_panel.Name = "Sections_panel";
+            this.Sections_panel.Size = new System.Drawing.Size(600, 644);
+            this.Sections_panel.Dock = System.Windows.Forms.DockStyle.Right;
+            // 
             // label1
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label1.Location = new System.Drawing.Point(1085, 12);
+            this.label1.Location = new System.Drawing.Point(465, 12);
             this.label1.Name = "label1";
             this.label1.Text = "اسم القسم";
             // 
@@ -94,7 +110,7 @@ namespace Restaurants_System.Tables
             this.Section_NameTxt.Bordersize = 2;
             this.Section_NameTxt.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.Section_NameTxt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.Section_NameTxt.Location = new System.Drawing.Point(640, 8);
+            this.Section_NameTxt.Location = new System.Drawing.Point(20, 8);
             this.Section_NameTxt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Section_NameTxt.Multiline = false;
             this.Section_NameTxt.Name = "Section_NameTxt";
@@ -117,7 +133,7 @@ namespace Restaurants_System.Tables
             this.Section_NO_txt.Bordersize = 2;
             this.Section_NO_txt.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.Section_NO_txt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.Section_NO_txt.Location = new System.Drawing.Point(640, 8);
+            this.Section_NO_txt.Location = new System.Drawing.Point(20, 8);
             this.Section_NO_txt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Section_NO_txt.Multiline = false;
             this.Section_NO_txt.Name = "Section_NO_txt";
@@ -137,7 +153,8 @@ namespace Restaurants_System.Tables
             this.panel1.Controls.Add(this.Section_save_but);
             this.panel1.Controls.Add(this.Section_Update_but);
             this.panel1.Controls.Add(this.Section_Delete_but);
-            this.panel1.Location = new System.Drawing.Point(630, 62);
+            this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel1.Location = new System.Drawing.Point(10, 62);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(580, 60);
             // 
@@ -251,7 +268,7 @@ namespace Restaurants_System.Tables
             this.tables_Sections_id,
             this.Section_Name});
             this.DGV_Sections.GridColor = System.Drawing.Color.White;
-            this.DGV_Sections.Location = new System.Drawing.Point(630, 130);
+            this.DGV_Sections.Location = new System.Drawing.Point(10, 235);
             this.DGV_Sections.MultiSelect = false;
             this.DGV_Sections.Name = "DGV_Sections";
             this.DGV_Sections.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -260,8 +277,25 @@ namespace Restaurants_System.Tables
             this.DGV_Sections.RowTemplate.Height = 24;
             this.DGV_Sections.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGV_Sections.ShowEditingIcon = false;
-            this.DGV_Sections.Size = new System.Drawing.Size(580, 505);
+            this.DGV_Sections.Size = new System.Drawing.Size(580, 400);
+            this.DGV_Sections.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DGV_Sections.Click += new System.EventHandler(this.DGV_Sections_Click);
+            // 
+            // Tables_panel
+            // 
+            this.Tables_panel.Controls.Add(this.DGV_Tables);
+            this.Tables_panel.Controls.Add(this.Search_txt);
+            this.Tables_panel.Controls.Add(this.label4);
+            this.Tables_panel.Controls.Add(this.panel2);
+            this.Tables_panel.Controls.Add(this.SectionCBX);
+            this.Tables_panel.Controls.Add(this.label3);
+            this.Tables_panel.Controls.Add(this.Table_NO_txt);
+            this.Tables_panel.Controls.Add(this.Table_NameTxt);
+            this.Tables_panel.Controls.Add(this.label2);
+            this.Tables_panel.Location = new System.Drawing.Point(0, 0);
+            this.Tables_panel.Name = "Tables_panel";
+            this.Tables_panel.Size = new System.Drawing.Size(620, 644);
+            this.Tables_panel.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // label2
             // 
@@ -269,7 +303,7 @@ namespace Restaurants_System.Tables
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label2.Location = new System.Drawing.Point(470, 12);
+            this.label2.Location = new System.Drawing.Point(480, 12);
             this.label2.Name = "label2";
             this.label2.Text = "اسم الطاولة";
             // 
@@ -283,7 +317,7 @@ namespace Restaurants_System.Tables
             this.Table_NameTxt.Bordersize = 2;
             this.Table_NameTxt.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.Table_NameTxt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.Table_NameTxt.Location = new System.Drawing.Point(20, 8);
+            this.Table_NameTxt.Location = new System.Drawing.Point(30, 8);
             this.Table_NameTxt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Table_NameTxt.Multiline = false;
             this.Table_NameTxt.Name = "Table_NameTxt";
@@ -306,7 +340,7 @@ namespace Restaurants_System.Tables
             this.Table_NO_txt.Bordersize = 2;
             this.Table_NO_txt.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.Table_NO_txt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.Table_NO_txt.Location = new System.Drawing.Point(20, 8);
+            this.Table_NO_txt.Location = new System.Drawing.Point(30, 8);
             this.Table_NO_txt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Table_NO_txt.Multiline = false;
             this.Table_NO_txt.Name = "Table_NO_txt";
@@ -326,7 +360,7 @@ namespace Restaurants_System.Tables
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label3.Location = new System.Drawing.Point(470, 62);
+            this.label3.Location = new System.Drawing.Point(480, 66);
             this.label3.Name = "label3";
             this.label3.Text = "القسم";
             // 
@@ -336,7 +370,7 @@ namespace Restaurants_System.Tables
             this.SectionCBX.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.SectionCBX.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.SectionCBX.FormattingEnabled = true;
-            this.SectionCBX.Location = new System.Drawing.Point(20, 62);
+            this.SectionCBX.Location = new System.Drawing.Point(30, 62);
             this.SectionCBX.Name = "SectionCBX";
             this.SectionCBX.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.SectionCBX.Size = new System.Drawing.Size(440, 39);
@@ -347,7 +381,8 @@ namespace Restaurants_System.Tables
             this.panel2.Controls.Add(this.Table_save_but);
             this.panel2.Controls.Add(this.Table_Update_but);
             this.panel2.Controls.Add(this.Table_Delete_but);
-            this.panel2.Location = new System.Drawing.Point(10, 112);
+            this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel2.Location = new System.Drawing.Point(20, 112);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(590, 60);
             // 
@@ -433,7 +468,7 @@ namespace Restaurants_System.Tables
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label4.Location = new System.Drawing.Point(470, 184);
+            this.label4.Location = new System.Drawing.Point(480, 184);
             this.label4.Name = "label4";
             this.label4.Text = "بحث";
             // 
@@ -447,7 +482,7 @@ namespace Restaurants_System.Tables
             this.Search_txt.Bordersize = 2;
             this.Search_txt.Font = new System.Drawing.Font("Times New Roman", 16F);
             this.Search_txt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.Search_txt.Location = new System.Drawing.Point(20, 180);
+            this.Search_txt.Location = new System.Drawing.Point(30, 180);
             this.Search_txt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Search_txt.Multiline = false;
             this.Search_txt.Name = "Search_txt";
@@ -518,7 +553,7 @@ namespace Restaurants_System.Tables
             this.section_Name,
             this.Table_section_id});
             this.DGV_Tables.GridColor = System.Drawing.Color.White;
-            this.DGV_Tables.Location = new System.Drawing.Point(10, 235);
+            this.DGV_Tables.Location = new System.Drawing.Point(20, 235);
             this.DGV_Tables.MultiSelect = false;
             this.DGV_Tables.Name = "DGV_Tables";
             this.DGV_Tables.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -528,6 +563,7 @@ namespace Restaurants_System.Tables
             this.DGV_Tables.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGV_Tables.ShowEditingIcon = false;
             this.DGV_Tables.Size = new System.Drawing.Size(590, 400);
+            this.DGV_Tables.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.DGV_Tables.Click += new System.EventHandler(this.DGV_Tables_Click);
             // 
             // Manage_tables
@@ -535,20 +571,8 @@ namespace Restaurants_System.Tables
             this.AutoScaleDimensions = new System.Drawing.SizeF(120F, 120F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(248)))), ((int)(((byte)(248)))));
-            this.Controls.Add(this.DGV_Tables);
-            this.Controls.Add(this.Search_txt);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.panel2);
-            this.Controls.Add(this.SectionCBX);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.Table_NO_txt);
-            this.Controls.Add(this.Table_NameTxt);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.DGV_Sections);
-            this.Controls.Add(this.panel1);
-            this.Controls.Add(this.Section_NO_txt);
-            this.Controls.Add(this.Section_NameTxt);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.Tables_panel);
+            this.Controls.Add(this.Sections_panel);
             this.Name = "Manage_tables";
             this.Size = new System.Drawing.Size(1220, 644);
             this.Load += new System.EventHandler(this.Manage_tables_Load);
@@ -556,8 +580,12 @@ namespace Restaurants_System.Tables
             ((System.ComponentModel.ISupportInitialize)(this.DGV_Tables)).EndInit();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
+            this.Tables_panel.ResumeLayout(false);
+            this.Tables_panel.PerformLayout();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
+            this.Sections_panel.ResumeLayout(false);
+            this.Sections_panel.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -565,6 +593,7 @@ namespace Restaurants_System.Tables
 
         #endregion
 
+        private System.Windows.Forms.Panel Sections_panel;
         private System.Windows.Forms.Label label1;
         private Restaurants_System.Ab_Control.AbTextBox Section_NameTxt;
         private Restaurants_System.Ab_Control.AbTextBox Section_NO_txt;
@@ -576,6 +605,7 @@ namespace Restaurants_System.Tables
         private System.Windows.Forms.DataGridViewTextBoxColumn tables_Sections_id;
         private System.Windows.Forms.DataGridViewTextBoxColumn Section_Name;
         public System.Windows.Forms.DataGridView DGV_Sections;
+        private System.Windows.Forms.Panel Tables_panel;
         private System.Windows.Forms.Label label2;
         private Restaurants_System.Ab_Control.AbTextBox Table_NameTxt;
         private Restaurants_System.Ab_Control.AbTextBox Table_NO_txt;
