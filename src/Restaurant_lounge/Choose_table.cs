@@ -480,9 +480,12 @@ namespace Restaurants_System.Restaurant_lounge
                 {
                     var cells = DGV_Res_Lonuge.Rows[i].Cells;
                     var pid = Convert.ToInt32(cells["product_id"].Value.ToString());
-                    // The quantity already on the order; only the rest is new.
-                    var saved = invoice.check_if_found_Order_prod(pid, order_id).Rows.Cast<DataRow>()
-                        .Sum(r => Convert.ToDouble(r["Quantity"]));
+                    // The quantity already on the order; only the rest is new. A timed product on
+                    // the order is billed by its time, never added again.
+                    var found = invoice.check_if_found_Order_prod(pid, order_id);
+                    if (found.Rows.Count > 0 && Convert.ToBoolean(found.Rows[0]["time_class"]))
+                        continue;
+                    var saved = found.Rows.Cast<DataRow>().Sum(r => Convert.ToDouble(r["Quantity"]));
                     var quantity = float.Parse(cells["QuntiyTxt"].Value.ToString()) - (float)saved;
                     if (quantity <= 0)
                         continue;

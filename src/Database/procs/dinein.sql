@@ -428,12 +428,12 @@ BEGIN
   WHERE o.order_id = p_order_id;
 END //
 
--- The lines of that product already on the order.
+-- The lines of that product already on the order, with its time flag.
 CREATE PROCEDURE check_if_found_Order_prod(IN p_Product_ID INT, IN p_order_id INT)
 BEGIN
-  SELECT order_details_id, Product_ID, Quantity, selling_price, totleAmoun
-  FROM order_details
-  WHERE order_id = p_order_id AND Product_ID = p_Product_ID;
+  SELECT od.order_details_id, od.Product_ID, od.Quantity, od.selling_price, od.totleAmoun, p.time_class
+  FROM order_details od JOIN Product p ON p.Product_ID = od.Product_ID
+  WHERE od.order_id = p_order_id AND od.Product_ID = p_Product_ID;
 END //
 
 -- The order's lines, one row per product (split_frm's grid columns), with its time flag.
