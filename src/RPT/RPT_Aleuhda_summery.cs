@@ -59,6 +59,9 @@ namespace Restaurants_System.RPT
             tb_aleuhda_summery.Columns.Add("Expected_for_delivery");
             tb_aleuhda_summery.Columns.Add("Cash_shortage");
 
+            // The grid filled only when the date changed, so today's shifts showed nothing on
+            // open; fill it once for the picker's date.
+            dateTimePicker_ValueChanged(this, EventArgs.Empty);
         }
         private void dateTimePicker_ValueChanged(object sender, EventArgs e)
         {
