@@ -43,7 +43,7 @@ namespace Restaurants_System.Setting
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(1066, 9);
+            this.label1.Location = new System.Drawing.Point(1030, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(140, 38);
             this.label1.TabIndex = 10;

@@ -17,7 +17,6 @@ namespace Restaurants_System.User_forms
 
         private void InitializeComponent()
         {
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.TItle_BarPanel = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -68,7 +67,7 @@ namespace Restaurants_System.User_forms
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(1006, 9);
+            this.label1.Location = new System.Drawing.Point(940, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(200, 38);
             this.label1.TabIndex = 10;
@@ -80,7 +79,7 @@ namespace Restaurants_System.User_forms
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label2.Location = new System.Drawing.Point(1040, 80);
+            this.label2.Location = new System.Drawing.Point(1000, 80);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(163, 34);
             this.label2.TabIndex = 131;
@@ -92,7 +91,7 @@ namespace Restaurants_System.User_forms
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.label3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label3.Location = new System.Drawing.Point(1040, 140);
+            this.label3.Location = new System.Drawing.Point(1000, 140);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(163, 34);
             this.label3.TabIndex = 132;
@@ -104,7 +103,7 @@ namespace Restaurants_System.User_forms
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label4.Location = new System.Drawing.Point(1040, 205);
+            this.label4.Location = new System.Drawing.Point(1000, 205);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(163, 34);
             this.label4.TabIndex = 133;
@@ -120,7 +119,7 @@ namespace Restaurants_System.User_forms
             this.NameTxt.Bordersize = 2;
             this.NameTxt.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.NameTxt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.NameTxt.Location = new System.Drawing.Point(625, 75);
+            this.NameTxt.Location = new System.Drawing.Point(590, 75);
             this.NameTxt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NameTxt.Multiline = false;
             this.NameTxt.Name = "NameTxt";
@@ -144,7 +143,7 @@ namespace Restaurants_System.User_forms
             this.PasswordTxt.Bordersize = 2;
             this.PasswordTxt.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.PasswordTxt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.PasswordTxt.Location = new System.Drawing.Point(625, 135);
+            this.PasswordTxt.Location = new System.Drawing.Point(590, 135);
             this.PasswordTxt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.PasswordTxt.Multiline = false;
             this.PasswordTxt.Name = "PasswordTxt";
@@ -168,7 +167,7 @@ namespace Restaurants_System.User_forms
             this.admin_id_txt.Bordersize = 2;
             this.admin_id_txt.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.admin_id_txt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.admin_id_txt.Location = new System.Drawing.Point(625, 195);
+            this.admin_id_txt.Location = new System.Drawing.Point(590, 195);
             this.admin_id_txt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.admin_id_txt.Multiline = false;
             this.admin_id_txt.Name = "admin_id_txt";
@@ -434,8 +433,6 @@ namespace Restaurants_System.User_forms
             this.admin_ID,
             this.user_name,
             this.Password});
-            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.DGV_users.DefaultCellStyle = dataGridViewCellStyle1;
             this.DGV_users.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.DGV_users.GridColor = System.Drawing.Color.White;
             this.DGV_users.Location = new System.Drawing.Point(0, 394);

@@ -29,6 +29,7 @@ namespace Restaurants_System.User_forms
             DGV_users.ColumnHeadersDefaultCellStyle.ForeColor = Color.White;
             DGV_users.ColumnHeadersDefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Regular);
             DGV_users.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            DGV_users.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             DGV_users.Columns[0].DefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Bold);
             DGV_users.Columns[1].DefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Regular);
         }

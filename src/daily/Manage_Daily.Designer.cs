@@ -17,7 +17,6 @@ namespace Restaurants_System.daily
 
         private void InitializeComponent()
         {
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.TItle_BarPanel = new System.Windows.Forms.Panel();
             this.status_lbl = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
@@ -65,7 +64,7 @@ namespace Restaurants_System.daily
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(1110, 9);
+            this.label1.Location = new System.Drawing.Point(1095, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(96, 38);
             this.label1.TabIndex = 10;
@@ -77,7 +76,7 @@ namespace Restaurants_System.daily
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label2.Location = new System.Drawing.Point(1040, 84);
+            this.label2.Location = new System.Drawing.Point(1035, 84);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(163, 34);
             this.label2.TabIndex = 129;
@@ -89,7 +88,7 @@ namespace Restaurants_System.daily
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.label3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label3.Location = new System.Drawing.Point(1040, 156);
+            this.label3.Location = new System.Drawing.Point(1035, 156);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(163, 34);
             this.label3.TabIndex = 130;
@@ -101,7 +100,7 @@ namespace Restaurants_System.daily
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Bold);
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label4.Location = new System.Drawing.Point(1010, 230);
+            this.label4.Location = new System.Drawing.Point(950, 230);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(193, 34);
             this.label4.TabIndex = 131;
@@ -214,8 +213,6 @@ namespace Restaurants_System.daily
             this.finish_date,
             this.Start_Balance,
             this.estimate_Balance});
-            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.DGV_last_closing.DefaultCellStyle = dataGridViewCellStyle1;
             this.DGV_last_closing.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.DGV_last_closing.GridColor = System.Drawing.Color.White;
             this.DGV_last_closing.Location = new System.Drawing.Point(0, 280);

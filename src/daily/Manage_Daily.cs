@@ -32,6 +32,7 @@ namespace Restaurants_System.daily
             DGV_last_closing.ColumnHeadersDefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Regular);
             DGV_last_closing.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             DGV_last_closing.DefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Bold);
+            DGV_last_closing.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
         }
 
         /// <summary>

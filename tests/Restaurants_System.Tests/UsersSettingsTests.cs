@@ -1,0 +1,136 @@
+using Restaurants_System.Ab_Control;
+using Restaurants_System.Setting;
+using Restaurants_System.User_forms;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Restaurants_System.Tests
+{
+    /// <summary>The settings screen (printer, tax and service) and the users screen.</summary>
+    public class UsersSettingsTests : DbTest, IDisposable
+    {
+        public void Dispose()
+        {
+            Query("UPDATE Tax SET tax_value = 0");
+            Properties.Settings.Default.Reset();
+        }
+
+        private static T Show<T>(T screen) where T : UserControl
+        {
+            Form form = new Form();
+            form.Controls.Add(screen);
+            form.Show();
+            return screen;
+        }
+
+        private static Main_frm LogIn(string user, string password)
+        {
+            Login_frm login = new Login_frm();
+            Ui.Get<AbTextBox>(login, "UserNameTxt").Texts = user;
+            Ui.Get<AbTextBox>(login, "PasswordTxt").Texts = password;
+            Assert.Empty(Ui.Messages(() => Ui.Click(login, "Login_But_Click")));
+            return Application.OpenForms.OfType<Main_frm>().Last();
+        }
+
+        private static List<string> Fill_and_click(Manage_user_frm screen, string name, string password, string handler)
+        {
+            Ui.Get<AbTextBox>(screen, "NameTxt").Texts = name;
+            Ui.Get<AbTextBox>(screen, "PasswordTxt").Texts = password;
+            return Ui.Messages(() => Ui.Click(screen, handler));
+        }
+
+        [Fact]
+        public void The_tax_and_service_settings_are_saved_and_read_back()
+        {
+            tax_setting tax = Show(new manage_setting()).tax_setting;
+            Ui.Get<AbTextBox>(tax, "tax_value").Texts = "14";
+            Ui.Get<AbTextBox>(tax, "service_txt").Texts = "12";
+            tax.Check_tax.Checked = true;
+            Assert.Equal(new[] { "تم تعديل الضريبة بنجاح" }, Ui.Messages(() => Ui.Click(tax, "save_tax_btu_Click")));
+            Assert.Equal(new[] { "تم تعديل الخدمة بنجاح" }, Ui.Messages(() => Ui.Click(tax, "Save_service_but_Click")));
+            Assert.Equal(new[] { "تم تفغيل الضريبة بنجاح" }, Ui.Messages(() => Ui.Click(tax, "save_tax_status_Click")));
+            tax.FindForm().Close();
+
+            Properties.Settings.Default.Reload();
+            tax_setting again = Show(new manage_setting()).tax_setting;
+            Assert.Equal("14.00", Ui.Get<AbTextBox>(again, "tax_value").Texts);
+            Assert.Equal("12.00", Ui.Get<AbTextBox>(again, "service_txt").Texts);
+            Assert.True(again.Check_tax.Checked);
+            Assert.Equal(14f, float.Parse(new BL.Setting_CL().Get_tax_info().Rows[0]["tax_value"].ToString()));
+            again.FindForm().Close();
+        }
+
+        [Fact]
+        public void The_receipt_printer_is_saved()
+        {
+            manage_setting screen = Show(new manage_setting());
+            Ui.Get<ComboBox>(screen, "printer_CBX").Text = "Receipt_Printer";
+            Assert.Equal(new[] { "تم حفظ الطابعة بنجاح" }, Ui.Messages(() => Ui.Click(screen, "save_printer_but_Click")));
+            screen.FindForm().Close();
+            Properties.Settings.Default.Reload();
+            Assert.Equal("Receipt_Printer", Properties.Settings.Default.printer_name);
+            manage_setting again = Show(new manage_setting());
+            Assert.Equal("Receipt_Printer", Ui.Get<ComboBox>(again, "printer_CBX").Text);
+            again.FindForm().Close();
+        }
+
+        [Fact]
+        public void A_user_added_with_permissions_logs_in_with_just_those()
+        {
+            string name = Unique("user");
+            Manage_user_frm screen = Show(new Manage_user_frm());
+            Ui.Get<CheckBox>(screen, "orders_chk").Checked = true;
+            Ui.Get<CheckBox>(screen, "Aleuhda_chk").Checked = true;
+            Assert.Equal(new[] { "تم إنشاء المستخدم بنجاح" }, Fill_and_click(screen, name, "pw", "save_but_Click"));
+            Assert.Contains(Ui.Get<DataGridView>(screen, "DGV_users").Rows.Cast<DataGridViewRow>(),
+                r => (string)r.Cells["user_name"].Value == name);
+            screen.FindForm().Close();
+
+            Main_frm main = LogIn(name, "pw");
+            Assert.True(main.OrderBut.Enabled && main.DailyBut.Enabled);
+            Assert.False(main.MenuBut.Enabled || main.sarfNadyBut.Enabled || main.IstlamNadyaBut.Enabled || main.AccBut.Enabled
+                || main.Report_But.Enabled || main.UserBut.Enabled || main.Setting_But.Enabled || main.restaurant_Btu.Enabled);
+            Assert.False(Program.Check_Discount);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void An_edited_permission_rules_the_next_log_in()
+        {
+            string name = Unique("user");
+            Query("INSERT INTO admin (user_name, Password, orders_form, Aleuhda_form) VALUES (@p0, 'pw', 1, 1)", name);
+            Manage_user_frm screen = Show(new Manage_user_frm());
+            DataGridView grid = Ui.Get<DataGridView>(screen, "DGV_users");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["user_name"].Value == name).Cells["user_name"];
+            Ui.Click(screen, "DGV_users_Click");
+            Assert.Equal("pw", Ui.Get<AbTextBox>(screen, "PasswordTxt").Texts);
+            CheckBox custody = Ui.Get<CheckBox>(screen, "Aleuhda_chk");
+            Assert.True(custody.Checked && Ui.Get<CheckBox>(screen, "orders_chk").Checked);
+            Assert.False(Ui.Get<CheckBox>(screen, "Setting_chk").Checked);
+            custody.Checked = false;
+            Assert.Equal(new[] { "تم التعديل بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Update_but_Click")));
+            screen.FindForm().Close();
+
+            Main_frm main = LogIn(name, "pw");
+            Assert.True(main.OrderBut.Enabled);
+            Assert.False(main.DailyBut.Enabled);
+            main.Dispose();
+        }
+
+        [Theory]
+        [InlineData("", "pw", "يجب ادخال اسم المستخدم")]
+        [InlineData("new user", "", "يجب ادخال كلمة المرور")]
+        [InlineData("admin", "pw", "اسم المستخدم موجود مسبقا")]
+        public void An_empty_or_taken_name_or_an_empty_password_is_refused(string name, string password, string message)
+        {
+            long users = Convert.ToInt64(Scalar("SELECT COUNT(*) FROM admin"));
+            Manage_user_frm screen = Show(new Manage_user_frm());
+            Assert.Equal(new[] { message }, Fill_and_click(screen, name, password, "save_but_Click"));
+            Assert.Equal(users, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM admin")));
+            screen.FindForm().Close();
+        }
+    }
+}
