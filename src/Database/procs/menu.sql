@@ -207,6 +207,74 @@ BEGIN
   SELECT Product_ID, Name FROM Product WHERE Name = p_Name;
 END //
 
+-- ------------------------------------------------------------------ product stock and barcodes
+
+CREATE PROCEDURE Get_product_info_for_Purchase()
+BEGIN
+  SELECT p.Product_ID, p.Name, p.Barcode, p.Purchasing_price, p.selling_price, p.Quantity,
+         c.Name AS Categ_name, p.Minimum_order, p.store_class
+  FROM Product p LEFT JOIN classification c ON c.classification_ID = p.Category_id
+  ORDER BY p.Product_ID;
+END //
+
+-- A 12-digit barcode that no product and no issued barcode has.
+CREATE PROCEDURE Generate_prod_Barcode()
+BEGIN
+  DECLARE v_code VARCHAR(400);
+  REPEAT
+    SET v_code = CAST(100000000000 + FLOOR(RAND() * 899999999999) AS CHAR);
+  UNTIL NOT EXISTS (SELECT 1 FROM GenrateBarcode WHERE Barcode = v_code)
+    AND NOT EXISTS (SELECT 1 FROM Product WHERE Barcode = v_code) END REPEAT;
+  SELECT v_code AS Barcode;
+END //
+
+CREATE PROCEDURE Inster_IN_GenrateBarcode(IN p_Barcode VARCHAR(300) CHARACTER SET utf8mb4)
+BEGIN
+  INSERT IGNORE INTO GenrateBarcode (Barcode) VALUES (p_Barcode);
+END //
+
+CREATE PROCEDURE UpdateProduct_by_ID(
+  IN p_Name VARCHAR(200) CHARACTER SET utf8mb4,
+  IN p_barcode VARCHAR(400) CHARACTER SET utf8mb4,
+  IN p_Purchasing_price DOUBLE,
+  IN p_selling_price DOUBLE,
+  IN p_Category_id INT,
+  IN p_Product_id INT,
+  IN p_Quantity DOUBLE,
+  IN p_discount_Percentage DOUBLE,
+  IN p_note LONGTEXT CHARACTER SET utf8mb4,
+  IN p_Minimum_order INT,
+  IN p_store_class INT)
+BEGIN
+  UPDATE Product
+  SET Name = p_Name, Barcode = p_barcode, Purchasing_price = p_Purchasing_price,
+      selling_price = p_selling_price, Category_id = NULLIF(p_Category_id, 0),
+      Quantity = p_Quantity, discount_Percentage = p_discount_Percentage, note = p_note,
+      Minimum_order = p_Minimum_order, store_class = p_store_class
+  WHERE Product_ID = p_Product_id;
+END //
+
+CREATE PROCEDURE Get_last_product()
+BEGIN
+  SELECT Product_ID, Name FROM Product ORDER BY Product_ID DESC LIMIT 1;
+END //
+
+CREATE PROCEDURE Check_store_class(IN p_Product_ID INT)
+BEGIN
+  SELECT store_class, Quantity FROM Product WHERE Product_ID = p_Product_ID;
+END //
+
+CREATE PROCEDURE insert_barcode(IN p_Barcode_image LONGBLOB, IN p_Product_ID INT)
+BEGIN
+  UPDATE Product SET Barcode_image = p_Barcode_image WHERE Product_ID = p_Product_ID;
+END //
+
+CREATE PROCEDURE Print_Barcode(IN p_Product_ID INT)
+BEGIN
+  SELECT Product_ID, Name, Barcode, Barcode_image, selling_price
+  FROM Product WHERE Product_ID = p_Product_ID;
+END //
+
 DELIMITER ;
 
 -- ------------------------------------------------------------------ takeaway orders
