@@ -335,6 +335,9 @@ namespace Restaurants_System.fast_food
             // Rebinding after adding the row makes the grid pick up the new row. RowsAdded then
             // fills AmountTxt.
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            // Mono's grid raises no RowsAdded for rows of the bound table, so the amounts and the
+            // totals are computed here.
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
         }
 
         private void picpanel_click(object sender, EventArgs e)
@@ -461,6 +464,10 @@ namespace Restaurants_System.fast_food
         /// </summary>
         private void DGV_Res_Lonuge_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Setting the amount and total cells below raises this event again (Mono raises it for
+            // every new value), so a change of those two columns must not recompute, or it never ends.
+            if (e.ColumnIndex == AmountTxt.Index || e.ColumnIndex == TotleAmount.Index)
+                return;
             for (var i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
                 if (double.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) > 0)
                 {
