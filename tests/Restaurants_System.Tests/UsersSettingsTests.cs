@@ -3,7 +3,10 @@ using Restaurants_System.Setting;
 using Restaurants_System.User_forms;
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,38 +46,59 @@ namespace Restaurants_System.Tests
         }
 
         [Fact]
-        public void The_tax_and_service_settings_are_saved_and_read_back()
+        public void The_settings_are_saved_and_rule_a_takeaway_order_and_its_receipt()
         {
-            tax_setting tax = Show(new manage_setting()).tax_setting;
+            string printer = Unique("Receipt");
+            manage_setting settings = Show(new manage_setting());
+            tax_setting tax = settings.tax_setting;
             Ui.Get<AbTextBox>(tax, "tax_value").Texts = "14";
             Ui.Get<AbTextBox>(tax, "service_txt").Texts = "12";
             tax.Check_tax.Checked = true;
+            Ui.Get<ComboBox>(settings, "printer_CBX").Text = printer;
             Assert.Equal(new[] { "تم تعديل الضريبة بنجاح" }, Ui.Messages(() => Ui.Click(tax, "save_tax_btu_Click")));
             Assert.Equal(new[] { "تم تعديل الخدمة بنجاح" }, Ui.Messages(() => Ui.Click(tax, "Save_service_but_Click")));
             Assert.Equal(new[] { "تم تفغيل الضريبة بنجاح" }, Ui.Messages(() => Ui.Click(tax, "save_tax_status_Click")));
-            tax.FindForm().Close();
+            Assert.Equal(new[] { "تم حفظ الطابعة بنجاح" }, Ui.Messages(() => Ui.Click(settings, "save_printer_but_Click")));
+            settings.FindForm().Close();
 
             Properties.Settings.Default.Reload();
-            tax_setting again = Show(new manage_setting()).tax_setting;
-            Assert.Equal("14.00", Ui.Get<AbTextBox>(again, "tax_value").Texts);
-            Assert.Equal("12.00", Ui.Get<AbTextBox>(again, "service_txt").Texts);
-            Assert.True(again.Check_tax.Checked);
-            Assert.Equal(14f, float.Parse(new BL.Setting_CL().Get_tax_info().Rows[0]["tax_value"].ToString()));
+            manage_setting again = Show(new manage_setting());
+            Assert.Equal("14.00", Ui.Get<AbTextBox>(again.tax_setting, "tax_value").Texts);
+            Assert.Equal("12.00", Ui.Get<AbTextBox>(again.tax_setting, "service_txt").Texts);
+            Assert.True(again.tax_setting.Check_tax.Checked);
+            Assert.Equal(printer, Ui.Get<ComboBox>(again, "printer_CBX").Text);
             again.FindForm().Close();
+
+            // A takeaway order of one item at 50, by a cashier with an open shift.
+            string category = Unique("cat"), product = Unique("pizza");
+            MenuTests.Product(product, 50, MenuTests.Category(category, MenuTests.Department(Unique("dep"), Unique("K"))));
+            Query("INSERT INTO admin (user_name, Password, aleuhda_status) VALUES (@p0, 'pw', 1)", Unique("cashier"));
+            Program.admin_id = Convert.ToInt32(Scalar("SELECT MAX(admin_ID) FROM admin"));
+            Query("INSERT INTO aleuhda (admin_ID, Start_Balance, Login_date) VALUES (@p0, 0, NOW())", Program.admin_id);
+            fast_food.Fast_food takeaway = new fast_food.Fast_food();
+            MenuTests.Host(takeaway);
+            string code = Ui.Get<Label>(takeaway, "InvoiceLbl").Text;
+            Press(takeaway, "flowLayoutPanel1", category, "Button_Clicked_Prod_Button");
+            Press(takeaway, "flowLayoutPanel2", product, "prod_Button_click");
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try { Ui.Messages(() => Ui.Click(takeaway, "Pay_But_Click"), DialogResult.Yes); }
+            finally { Console.SetOut(console); }
+            takeaway.FindForm().Close();
+
+            DataRow order = Query("SELECT order_id, tax_value, tax_totle, total_amount FROM orders WHERE code = @p0", code).Rows[0];
+            Assert.Equal(14.0, Convert.ToDouble(order["tax_value"]));
+            Assert.Equal(7.0, Convert.ToDouble(order["tax_totle"]));
+            Assert.Equal(57.0, Convert.ToDouble(order["total_amount"]));
+            Assert.Contains("PRINT Restaurants_System.Crystal.Fast_food_Invoice @order_id=" + order["order_id"] + " printer=" + printer, printed.ToString());
         }
 
-        [Fact]
-        public void The_receipt_printer_is_saved()
+        /// <summary>Clicks the button of the panel whose caption starts with the text.</summary>
+        private static void Press(UserControl screen, string panel, string text, string handler)
         {
-            manage_setting screen = Show(new manage_setting());
-            Ui.Get<ComboBox>(screen, "printer_CBX").Text = "Receipt_Printer";
-            Assert.Equal(new[] { "تم حفظ الطابعة بنجاح" }, Ui.Messages(() => Ui.Click(screen, "save_printer_but_Click")));
-            screen.FindForm().Close();
-            Properties.Settings.Default.Reload();
-            Assert.Equal("Receipt_Printer", Properties.Settings.Default.printer_name);
-            manage_setting again = Show(new manage_setting());
-            Assert.Equal("Receipt_Printer", Ui.Get<ComboBox>(again, "printer_CBX").Text);
-            again.FindForm().Close();
+            Control button = Ui.Get<FlowLayoutPanel>(screen, panel).Controls.Cast<Control>().First(b => b.Text.StartsWith(text));
+            screen.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { button, EventArgs.Empty });
         }
 
         [Fact]
