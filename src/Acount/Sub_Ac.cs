@@ -38,6 +38,9 @@ namespace Restaurants_System.Acount
             NameTxt.Texts = "";
             NoteTxt.Texts = "";
             Sub_NO_txt.Texts = "";
+            // A bound list that had a choice goes back to its first item on the first -1; the
+            // second one clears it.
+            Master_ComboBox.SelectedIndex = -1;
             Master_ComboBox.SelectedIndex = -1;
         }
 
