@@ -95,8 +95,8 @@ namespace Restaurants_System.Acount
             this.sub_account_Id.DataPropertyName = "sub_account_Id";
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.sub_account_Id.DefaultCellStyle = dataGridViewCellStyle1;
-            this.sub_account_Id.FillWeight = 20F;
-            this.sub_account_Id.HeaderText = "رقم الحساب الفرعي";
+            this.sub_account_Id.FillWeight = 30F;
+            this.sub_account_Id.HeaderText = "رقم الحساب";
             this.sub_account_Id.MinimumWidth = 6;
             this.sub_account_Id.Name = "sub_account_Id";
             this.sub_account_Id.ReadOnly = true;
@@ -117,6 +117,7 @@ namespace Restaurants_System.Acount
             // master_name
             // 
             this.master_name.DataPropertyName = "master_name";
+            this.master_name.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.master_name.FillWeight = 80F;
             this.master_name.HeaderText = "الحساب الرئيسي";
             this.master_name.MinimumWidth = 6;
@@ -142,7 +143,7 @@ namespace Restaurants_System.Acount
             this.Master_ComboBox.Location = new System.Drawing.Point(605, 73);
             this.Master_ComboBox.Name = "Master_ComboBox";
             this.Master_ComboBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.Master_ComboBox.Size = new System.Drawing.Size(390, 39);
+            this.Master_ComboBox.Size = new System.Drawing.Size(365, 39);
             this.Master_ComboBox.TabIndex = 136;
             // 
             // label6
@@ -151,7 +152,7 @@ namespace Restaurants_System.Acount
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Times New Roman", 18F);
             this.label6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label6.Location = new System.Drawing.Point(1027, 73);
+            this.label6.Location = new System.Drawing.Point(1005, 73);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(176, 34);
             this.label6.TabIndex = 137;
@@ -163,7 +164,7 @@ namespace Restaurants_System.Acount
             this.label7.AutoSize = true;
             this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F);
             this.label7.ForeColor = System.Drawing.Color.Red;
-            this.label7.Location = new System.Drawing.Point(1000, 73);
+            this.label7.Location = new System.Drawing.Point(975, 73);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(23, 29);
             this.label7.TabIndex = 142;
@@ -214,7 +215,7 @@ namespace Restaurants_System.Acount
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(144, 34);
             this.label3.TabIndex = 129;
-            this.label3.Text = "اسم الحساب الفرعي";
+            this.label3.Text = "اسم الحساب";
             // 
             // label2
             // 
@@ -293,7 +294,7 @@ namespace Restaurants_System.Acount
             this.Search_txt.Padding = new System.Windows.Forms.Padding(7);
             this.Search_txt.PasswordChar = false;
             this.Search_txt.PlaceholderColor = System.Drawing.Color.DarkGray;
-            this.Search_txt.PlaceholderText = "بحث باسم الحساب الفرعي او الرئيسي";
+            this.Search_txt.PlaceholderText = "بحث باسم الحساب";
             this.Search_txt.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.Search_txt.Size = new System.Drawing.Size(420, 49);
             this.Search_txt.TabIndex = 140;

@@ -84,13 +84,13 @@ namespace Restaurants_System.Cash_Draw
             // label1
             // 
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(980, 10);
+            this.label1.Location = new System.Drawing.Point(810, 10);
             this.label1.Name = "label1";
             this.label1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.label1.Size = new System.Drawing.Size(230, 38);
+            this.label1.Size = new System.Drawing.Size(400, 44);
             this.label1.TabIndex = 164;
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label1.Text = "صرف نقدية";
             // 
             // label2
@@ -147,9 +147,9 @@ namespace Restaurants_System.Cash_Draw
             this.label6.AutoSize = true;
             this.label6.Font = new System.Drawing.Font("Times New Roman", 16.2F);
             this.label6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label6.Location = new System.Drawing.Point(568, 84);
+            this.label6.Location = new System.Drawing.Point(550, 84);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(162, 32);
+            this.label6.Size = new System.Drawing.Size(190, 32);
             this.label6.TabIndex = 144;
             this.label6.Text = "الحساب الرئيسي";
             // 
@@ -159,7 +159,7 @@ namespace Restaurants_System.Cash_Draw
             this.label7.AutoSize = true;
             this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F);
             this.label7.ForeColor = System.Drawing.Color.Red;
-            this.label7.Location = new System.Drawing.Point(545, 84);
+            this.label7.Location = new System.Drawing.Point(527, 84);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(23, 32);
             this.label7.TabIndex = 145;
@@ -171,9 +171,9 @@ namespace Restaurants_System.Cash_Draw
             this.label8.AutoSize = true;
             this.label8.Font = new System.Drawing.Font("Times New Roman", 16.2F);
             this.label8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label8.Location = new System.Drawing.Point(580, 141);
+            this.label8.Location = new System.Drawing.Point(550, 141);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(150, 32);
+            this.label8.Size = new System.Drawing.Size(190, 32);
             this.label8.TabIndex = 146;
             this.label8.Text = "الحساب الفرعي";
             // 
@@ -183,7 +183,7 @@ namespace Restaurants_System.Cash_Draw
             this.label9.AutoSize = true;
             this.label9.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F);
             this.label9.ForeColor = System.Drawing.Color.Red;
-            this.label9.Location = new System.Drawing.Point(545, 141);
+            this.label9.Location = new System.Drawing.Point(527, 141);
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(23, 32);
             this.label9.TabIndex = 147;
@@ -293,10 +293,10 @@ namespace Restaurants_System.Cash_Draw
             this.Master_ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.Master_ComboBox.Font = new System.Drawing.Font("Times New Roman", 16.2F);
             this.Master_ComboBox.FormattingEnabled = true;
-            this.Master_ComboBox.Location = new System.Drawing.Point(330, 80);
+            this.Master_ComboBox.Location = new System.Drawing.Point(325, 80);
             this.Master_ComboBox.Name = "Master_ComboBox";
             this.Master_ComboBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.Master_ComboBox.Size = new System.Drawing.Size(210, 39);
+            this.Master_ComboBox.Size = new System.Drawing.Size(200, 39);
             this.Master_ComboBox.TabIndex = 4;
             this.Master_ComboBox.SelectedIndexChanged += new System.EventHandler(this.Master_ComboBox_SelectedIndexChanged);
             // 
@@ -307,10 +307,10 @@ namespace Restaurants_System.Cash_Draw
             this.Sub_ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.Sub_ComboBox.Font = new System.Drawing.Font("Times New Roman", 16.2F);
             this.Sub_ComboBox.FormattingEnabled = true;
-            this.Sub_ComboBox.Location = new System.Drawing.Point(330, 137);
+            this.Sub_ComboBox.Location = new System.Drawing.Point(325, 137);
             this.Sub_ComboBox.Name = "Sub_ComboBox";
             this.Sub_ComboBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.Sub_ComboBox.Size = new System.Drawing.Size(210, 39);
+            this.Sub_ComboBox.Size = new System.Drawing.Size(200, 39);
             this.Sub_ComboBox.TabIndex = 5;
             // 
             // Search_txt
@@ -524,7 +524,7 @@ namespace Restaurants_System.Cash_Draw
             // Bond_id
             // 
             this.Bond_id.DataPropertyName = "cash_Draw_Id";
-            this.Bond_id.FillWeight = 20F;
+            this.Bond_id.FillWeight = 30F;
             this.Bond_id.HeaderText = "رقم الاذن";
             this.Bond_id.MinimumWidth = 6;
             this.Bond_id.Name = "Bond_id";
