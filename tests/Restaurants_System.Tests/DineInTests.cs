@@ -14,11 +14,13 @@ namespace Restaurants_System.Tests
 {
     public class DineInTests : DbTest, IDisposable
     {
-        private readonly object shift = Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1");
+        private bool opened;
 
+        /// <summary>Closes the shift the test opened.</summary>
         public void Dispose()
         {
-            Query("UPDATE admin SET aleuhda_status = @p0 WHERE admin_ID = 1", shift);
+            if (opened)
+                new BL.Eleuhda_CL().Close_euhda(1, 0, DateTime.Now);
         }
 
         /// <summary>Shows the screen in a form, as Main_frm does, so its Load runs and its grids bind.</summary>
@@ -182,11 +184,16 @@ namespace Restaurants_System.Tests
             public object[] Products = new object[4];
         }
 
-        private static Hall NewHall()
+        /// <summary>Also opens a shift for the user, as adding items needs one.</summary>
+        private Hall NewHall()
         {
             Hall h = new Hall();
             string name = Unique("hall");
-            Query("UPDATE admin SET aleuhda_status = 1 WHERE admin_ID = 1");
+            if (Convert.ToInt32(Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1")) == 0)
+            {
+                new BL.Eleuhda_CL().Add_euhda(1, 0, DateTime.Now);
+                opened = true;
+            }
             Query("INSERT INTO tables_Sections (Name) VALUES (@p0)", name);
             h.Section = Scalar("SELECT tables_Sections_id FROM tables_Sections WHERE Name = @p0", name);
             Query("INSERT INTO `tables` (table_Name, tables_Sections_id) VALUES ('1', @p0), ('2', @p0)", h.Section);
@@ -302,6 +309,8 @@ namespace Restaurants_System.Tests
                 Assert.Equal(new[] { "تم حفظ الطلب" }, Ui.Messages(() => Ui.Click(screen, "Save_But_Click")))));
             object order = Scalar("SELECT order_id FROM orders WHERE tables_id = @p0 AND status = 'open'", h.Table1);
             Assert.Equal("dine_in|60|3|" + h.Waiter, Scalar("SELECT CONCAT_WS('|', order_type, final_temp, number_of_items, Witer_ID) FROM orders WHERE order_id = @p0", order));
+            object shift = Scalar("SELECT aleuhda_id FROM aleuhda WHERE admin_ID = 1 AND aleuhda_status = 1");
+            Assert.Equal(shift, Scalar("SELECT aleuhda_id FROM orders WHERE order_id = @p0", order));
             Assert.Equal("busy", Scalar("SELECT status FROM `tables` WHERE tables_id = @p0", h.Table1));
 
             // Back at table 1: the order is shown and one more item goes to the kitchen alone.
@@ -344,7 +353,7 @@ namespace Restaurants_System.Tests
                     Ui.Click(pay, "Pay_But_Click");
                 }));
             Assert.Contains("تم تاكيد الدفع", texts);
-            Assert.Equal("closed|70|100|30|1", Scalar("SELECT CONCAT_WS('|', status, total_amount, amount_paid, Remaining, payment_id) FROM orders WHERE order_id = @p0", order));
+            Assert.Equal("closed|70|100|30|1|" + shift, Scalar("SELECT CONCAT_WS('|', status, total_amount, amount_paid, Remaining, payment_id, aleuhda_id) FROM orders WHERE order_id = @p0", order));
             Assert.Equal("free|free", Scalar("SELECT GROUP_CONCAT(status ORDER BY table_Name SEPARATOR '|') FROM `tables` WHERE tables_Sections_id = @p0", h.Section));
         }
 
