@@ -25,17 +25,6 @@ namespace Restaurants_System.Tests
             return screen;
         }
 
-        /// <summary>Clicks the grid row whose column shows the text, as a user picks a row.</summary>
-        private static void Pick(object screen, string grid, string column, string text, string handler)
-        {
-            DataGridView view = Ui.Get<DataGridView>(screen, grid);
-            foreach (DataGridViewRow row in view.Rows)
-                if (row.Cells[column].Value.ToString() == text)
-                    view.CurrentCell = row.Cells[column];
-            Assert.Equal(text, view.CurrentRow.Cells[column].Value.ToString());
-            Ui.Click(screen, handler);
-        }
-
         private static void Fill(object screen, params string[] fieldsAndTexts)
         {
             for (int i = 0; i < fieldsAndTexts.Length; i += 2)
@@ -79,16 +68,16 @@ namespace Restaurants_System.Tests
             AddCustomer(Unique("cus"), "0101", used);
 
             Add_area screen = Show(new Add_area());
-            Pick(screen, "DGV_Area", "Area_Name", name, "DGV_Area_Click");
+            MenuTests.Pick(screen, "DGV_Area", "Area_Name", name, "DGV_Area_Click");
             Fill(screen, "Area_priceTXT", "15");
             Assert.Equal(new[] { "تم التعديل بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Update_but_Click")));
             Assert.Equal(15.0, Convert.ToDouble(Scalar("SELECT Area_price FROM Area WHERE Area_id = @p0", id)));
 
-            Pick(screen, "DGV_Area", "Area_Name", name, "DGV_Area_Click");
+            MenuTests.Pick(screen, "DGV_Area", "Area_Name", name, "DGV_Area_Click");
             Assert.Equal(new[] { "هل تريد حذ هذا المنطقة  ", "تم الحذف بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Delete_but_Click"), DialogResult.Yes));
             Assert.Null(Scalar("SELECT Area_id FROM Area WHERE Area_id = @p0", id));
 
-            Pick(screen, "DGV_Area", "Area_Name", used, "DGV_Area_Click");
+            MenuTests.Pick(screen, "DGV_Area", "Area_Name", used, "DGV_Area_Click");
             Assert.Equal(new[] { "هل تريد حذ هذا المنطقة  ", "لا يمكن حذف المنطقة نظرا لوجود عملاء تنتمي لهذا المنطقة" },
                 Ui.Messages(() => Ui.Click(screen, "Delete_but_Click"), DialogResult.Yes));
             Assert.NotNull(Scalar("SELECT Area_id FROM Area WHERE Area_Name = @p0", used));
@@ -109,7 +98,7 @@ namespace Restaurants_System.Tests
             Add_Customer screen = Show(new Add_Customer());
             Fill(screen, "Search_txt", name);
             Assert.Single(Ui.Get<DataGridView>(screen, "DGV_Customer").Rows);
-            Pick(screen, "DGV_Customer", "Cus_Name", name, "DGV_Customer_Click");
+            MenuTests.Pick(screen, "DGV_Customer", "Cus_Name", name, "DGV_Customer_Click");
             Assert.Equal("0111", Ui.Get<AbTextBox>(screen, "PhoneTxt").Texts);
             Ui.Get<ComboBox>(screen, "GetAreaCoboBox").Text = south;
             Fill(screen, "AddressTxt", "new street");
@@ -118,7 +107,7 @@ namespace Restaurants_System.Tests
             Assert.Equal(new object[] { name, "0111", "new street", southId }, row.ItemArray);
 
             Fill(screen, "Search_txt", "");
-            Pick(screen, "DGV_Customer", "Cus_Name", name, "DGV_Customer_Click");
+            MenuTests.Pick(screen, "DGV_Customer", "Cus_Name", name, "DGV_Customer_Click");
             Assert.Equal(new[] { "هل تريد حذف هذا العميل  ", "تم الحذف بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Delete_but_Click"), DialogResult.Yes));
             Assert.Null(Scalar("SELECT customer_ID FROM Customer WHERE customer_ID = @p0", id));
             screen.FindForm().Dispose();
@@ -146,12 +135,12 @@ namespace Restaurants_System.Tests
                 Query("SELECT Delevery_man_email, Delevery_man_phone, Delevery_man_address, Delevery_man_Balance FROM Delevery_man WHERE Delevery_man_ID = @p0", id).Rows[0].ItemArray);
 
             Add_delevery_man screen = Show(new Add_delevery_man());
-            Pick(screen, "DGV_Delevery_man", "Delevery_man_Name", name, "DGV_Delevery_man_Click");
+            MenuTests.Pick(screen, "DGV_Delevery_man", "Delevery_man_Name", name, "DGV_Delevery_man_Click");
             Fill(screen, "PhoneTxt", "0199");
             Assert.Equal(new[] { "تم التعديل بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Update_but_Click")));
             Assert.Equal("0199", Scalar("SELECT Delevery_man_phone FROM Delevery_man WHERE Delevery_man_ID = @p0", id));
 
-            Pick(screen, "DGV_Delevery_man", "Delevery_man_Name", name, "DGV_Delevery_man_Click");
+            MenuTests.Pick(screen, "DGV_Delevery_man", "Delevery_man_Name", name, "DGV_Delevery_man_Click");
             Assert.Equal(new[] { "هل تريد حذف هذا الطيار  ", "تم الحذف بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Delete_but_Click"), DialogResult.Yes));
             Assert.Null(Scalar("SELECT Delevery_man_ID FROM Delevery_man WHERE Delevery_man_ID = @p0", id));
             screen.FindForm().Dispose();
@@ -173,24 +162,24 @@ namespace Restaurants_System.Tests
         private static string Menu(string category, string printer, out int dep)
         {
             string product = Unique("pizza");
-            Query("INSERT INTO Department (Dep_name, PrinterName) VALUES (@p0, @p1)", Unique("dep"), printer);
-            dep = Convert.ToInt32(Scalar("SELECT MAX(Dep_id) FROM Department"));
-            Query("INSERT INTO classification (Name, Dep_id) VALUES (@p0, @p1)", category, dep);
-            Query("INSERT INTO Product (Name, selling_price, Category_id) SELECT @p0, 30, MAX(classification_ID) FROM classification", product);
+            dep = MenuTests.Department(Unique("dep"), printer);
+            MenuTests.Product(product, 30, MenuTests.Category(category, dep));
             return product;
         }
 
-        private static int OpenShift()
+        /// <summary>The user's open shift, opened here (true in opened) when there is none.</summary>
+        private static int OpenShift(out bool opened)
         {
-            Query("INSERT INTO aleuhda (admin_ID, Start_Balance, Login_date, aleuhda_status) VALUES (1, 0, NOW(), 1)");
-            Query("UPDATE admin SET aleuhda_status = 1 WHERE admin_ID = 1");
-            return Convert.ToInt32(Scalar("SELECT MAX(aleuhda_id) FROM aleuhda"));
+            opened = Convert.ToInt32(Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1")) == 0;
+            if (opened)
+                new BL.Eleuhda_CL().Add_euhda(1, 0, DateTime.Now);
+            return Convert.ToInt32(Scalar("SELECT MAX(aleuhda_id) FROM aleuhda WHERE admin_ID = 1 AND aleuhda_status = 1"));
         }
 
-        private static void CloseShift(int shift)
+        private static void CloseShift(bool opened)
         {
-            Query("UPDATE aleuhda SET aleuhda_status = 0, finish_date = NOW() WHERE aleuhda_id = @p0", shift);
-            Query("UPDATE admin SET aleuhda_status = 0 WHERE admin_ID = 1");
+            if (opened)
+                new BL.Eleuhda_CL().Close_euhda(1, 0, DateTime.Now);
         }
 
         /// <summary>Presses the button of a flow panel whose text starts with the text.</summary>
@@ -253,7 +242,7 @@ namespace Restaurants_System.Tests
             OnDialog<Search_Customer_Frm>(dialog =>
             {
                 Fill(dialog, "Search_txt", customer);
-                Pick(dialog, "DGV_Customer", "Cus_Name", customer, "Choose_But_Click");
+                MenuTests.Pick(dialog, "DGV_Customer", "Cus_Name", customer, "Choose_But_Click");
             }, () => Ui.Click(screen, "Search_customer_But_Click"));
             Assert.Equal(customer, Ui.Get<ComboBox>(screen, "Get_CusCoboBox").Text);
             string[] printed = null;
@@ -274,7 +263,8 @@ namespace Restaurants_System.Tests
             int dep;
             string product = Menu(category, printer, out dep);
             Properties.Settings.Default.printer_name = "Receipt";
-            int shift = OpenShift();
+            bool opened;
+            int shift = OpenShift(out opened);
             try
             {
                 Delevery_frm screen = Show(new Delevery_frm());
@@ -316,7 +306,7 @@ namespace Restaurants_System.Tests
                 Assert.Equal(new object[] { 40.0, aliId, shift, "استلام من طيار" },
                     Query("SELECT Bond_value, customer_ID, aleuhda_id, note FROM customer_cash_receive WHERE customer_ID IN (@p0, @p1)", aliId, omarId).Rows.Cast<System.Data.DataRow>().Single().ItemArray);
             }
-            finally { CloseShift(shift); }
+            finally { CloseShift(opened); }
         }
 
         [Fact]
@@ -325,7 +315,8 @@ namespace Restaurants_System.Tests
             string category = Unique("cat");
             int dep;
             string product = Menu(category, "K", out dep);
-            int shift = OpenShift();
+            bool opened;
+            OpenShift(out opened);
             try
             {
                 Delevery_frm screen = Show(new Delevery_frm());
@@ -336,7 +327,7 @@ namespace Restaurants_System.Tests
                 Assert.Null(Scalar("SELECT order_id FROM orders WHERE code = @p0", code));
                 screen.FindForm().Dispose();
             }
-            finally { CloseShift(shift); }
+            finally { CloseShift(opened); }
         }
 
         [Fact]
