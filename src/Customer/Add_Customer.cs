@@ -96,14 +96,9 @@ namespace Restaurants_System.Customer
 
         private void Update_but_Click(object sender, EventArgs e)
         {
-            DataTable same_name = customer.verify_Customer_name(NameTxt.Texts);
             if (NameTxt.Texts == "")
             {
                 MessageBox.Show("يجب ادخال اسم العميل", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            else if (same_name.Rows.Count > 0 && same_name.Rows[0]["customer_ID"].ToString() != customer_NO_txt.Texts)
-            {
-                MessageBox.Show(" اسم العميل موجود مسبقا", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {

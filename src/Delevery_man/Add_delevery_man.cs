@@ -94,14 +94,9 @@ namespace Restaurants_System.Delevery_man
 
         private void Update_but_Click(object sender, EventArgs e)
         {
-            DataTable same_name = Delevery_Man.verify_Delevery_man_name(NameTxt.Texts);
             if (NameTxt.Texts == "")
             {
                 MessageBox.Show("يجب ادخال اسم الطيار", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            else if (same_name.Rows.Count > 0 && same_name.Rows[0]["Delevery_man_ID"].ToString() != Delevery_man_NO_txt.Texts)
-            {
-                MessageBox.Show(" اسم الطيار موجود مسبقا", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (BalanceTxt.Texts == "")
             {
