@@ -58,7 +58,7 @@ case "${1:-}" in
     [ -n "$(mysql -uroot -N -e "SHOW DATABASES LIKE '$DB'")" ] || load_schema "$DB"
     standin
     if [ -n "${DISPLAY:-}" ]; then mono src/bin/Debug/net48/Restaurants_System.exe
-    else xvfb-run -a -s "-screen 0 1280x800x24" mono src/bin/Debug/net48/Restaurants_System.exe; fi
+    else xvfb-run -a -s "-screen 0 1920x1080x24" mono src/bin/Debug/net48/Restaurants_System.exe; fi
     ;;
   *) echo "usage: ./run.sh test | start"; exit 2 ;;
 esac
