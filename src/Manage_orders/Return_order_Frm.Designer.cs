@@ -497,6 +497,7 @@ namespace Restaurants_System.Manage_orders
             this.Pay_But.Text = "دفع";
             this.Pay_But.TextColor = System.Drawing.Color.White;
             this.Pay_But.UseVisualStyleBackColor = false;
+            this.Pay_But.Click += new System.EventHandler(this.Pay_But_Click);
             // 
             // top_panel
             // 

@@ -20,6 +20,10 @@ namespace Restaurants_System.Manage_orders
         float total_Discount = 0;
         DataTable tbl_Res_lounge = new DataTable();
         string Cat_name = "";
+        /// <summary>
+        /// The order being returned; Search_orders sets it before showing the form.
+        /// </summary>
+        public int Invoice_id;
 
         public Return_order_Frm()
         {
@@ -577,6 +581,40 @@ namespace Restaurants_System.Manage_orders
 
 
         #endregion
+
+        /// <summary>
+        /// Saves the return of order Invoice_id: one Return_Sales_Invoice call a line, each with
+        /// the order's totals after the return, then the money handed back. The lines are
+        /// negative, so the return total is too.
+        /// </summary>
+        private void Pay_But_Click(object sender, EventArgs e)
+        {
+            if (DGV_Res_Lonuge.Rows.Count < 1)
+            {
+                MessageBox.Show(" يجب اضافة منتج للمرتجع", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            float return_total = 0;
+            for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
+                return_total += float.Parse(DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value.ToString());
+            DataTable order = invoice.search_order_By_search(Invoice_id);
+            float total_amount = Convert.ToSingle(order.Rows[0]["total_amount"]) + return_total;
+            float total_Descount = Convert.ToSingle(order.Rows[0]["total_Descount"]);
+            float amount_paid = Convert.ToSingle(order.Rows[0]["amount_paid"]) + return_total;
+            float Remaining = Convert.ToSingle(order.Rows[0]["Remaining"]);
+            DateTime date = dateTimePicker.Value;
+            for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
+            {
+                invoice.Return_Sales_Invoice(Invoice_id, total_amount, date, Program.admin_id, total_Descount, amount_paid, Remaining,
+                    Convert.ToInt32(DGV_Res_Lonuge.Rows[i].Cells["product_id"].Value),
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()),
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value.ToString()),
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value.ToString()));
+            }
+            invoice.ADD_return_Invice_Money(Invoice_id, -return_total);
+            Clear_Date();
+            MessageBox.Show("تم حفظ المرتجع", "تاكيد", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
 
     }
 

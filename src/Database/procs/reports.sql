@@ -55,8 +55,9 @@ END //
 -- ------------------------------------------------------------------ returns
 
 -- One returned line of invoice @Invoice_id. The calls of one save (same invoice, @date and
--- user) share one Sales_Return header holding the return's totals, in the user's open shift.
--- The return screen sends negative quantities and amounts; they are stored as positive.
+-- user) share one Sales_Return header holding the invoice's totals after the return, in the
+-- user's open shift. The return screen sends negative line quantities and amounts; the lines
+-- are stored as positive.
 CREATE PROCEDURE Return_Sales_Invoice(
   IN p_Invoice_id     INT,
   IN p_total_amount   DOUBLE,
@@ -79,7 +80,7 @@ BEGIN
                               total_Descount, amount_paid, Remaining)
     VALUES (p_Invoice_id, p_date, p_admin_ID,
             (SELECT MAX(aleuhda_id) FROM aleuhda WHERE admin_ID = p_admin_ID AND aleuhda_status = 1),
-            ABS(p_total_amount), ABS(p_total_Descount), ABS(p_amount_paid), p_Remaining);
+            p_total_amount, p_total_Descount, p_amount_paid, p_Remaining);
     SET v_return_id = LAST_INSERT_ID();
   END IF;
   INSERT INTO Sales_Return_details (Sales_Return_id, Product_ID, Quantity, amount, totleAmoun)
@@ -117,7 +118,8 @@ BEGIN
     UNION ALL
     SELECT 'draw', 'مصروفات', exchange_date, admin_id, note, -Bond_value FROM cash_Draw
     UNION ALL
-    SELECT 'return', 'مرتجعات', r.date, r.admin_ID, o.code, -r.amount_paid
+    SELECT 'return', 'مرتجعات', r.date, r.admin_ID, o.code,
+           -(SELECT SUM(x.totleAmoun) FROM Sales_Return_details x WHERE x.Sales_Return_id = r.Sales_Return_id)
     FROM Sales_Return r JOIN orders o ON o.order_id = r.Invoice_id
   ) m
   JOIN admin a ON a.admin_ID = m.admin_ID
