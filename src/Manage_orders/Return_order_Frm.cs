@@ -584,8 +584,9 @@ namespace Restaurants_System.Manage_orders
 
         /// <summary>
         /// Saves the return of order Invoice_id: one Return_Sales_Invoice call a line, each with
-        /// the order's totals after the return, then the money handed back. The lines are
-        /// negative, so the return total is too.
+        /// the order's totals after the return, then the money handed back. Each line's amount
+        /// and total are worked out here from its quantity, price and discount (the grid's
+        /// amount cells are not filled under Mono); the quantities are negative, so are they.
         /// </summary>
         private void Pay_But_Click(object sender, EventArgs e)
         {
@@ -594,22 +595,27 @@ namespace Restaurants_System.Manage_orders
                 MessageBox.Show(" يجب اضافة منتج للمرتجع", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            int count = DGV_Res_Lonuge.Rows.Count;
+            float[] amount = new float[count];
+            float[] totle = new float[count];
             float return_total = 0;
-            for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
-                return_total += float.Parse(DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value.ToString());
+            for (int i = 0; i < count; i++)
+            {
+                amount[i] = float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) * float.Parse(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value.ToString());
+                totle[i] = amount[i] - amount[i] * float.Parse(DGV_Res_Lonuge.Rows[i].Cells["DiscountTXt"].Value.ToString()) / 100;
+                return_total += totle[i];
+            }
             DataTable order = invoice.search_order_By_search(Invoice_id);
             float total_amount = Convert.ToSingle(order.Rows[0]["total_amount"]) + return_total;
             float total_Descount = Convert.ToSingle(order.Rows[0]["total_Descount"]);
             float amount_paid = Convert.ToSingle(order.Rows[0]["amount_paid"]) + return_total;
             float Remaining = Convert.ToSingle(order.Rows[0]["Remaining"]);
             DateTime date = dateTimePicker.Value;
-            for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
+            for (int i = 0; i < count; i++)
             {
                 invoice.Return_Sales_Invoice(Invoice_id, total_amount, date, Program.admin_id, total_Descount, amount_paid, Remaining,
                     Convert.ToInt32(DGV_Res_Lonuge.Rows[i].Cells["product_id"].Value),
-                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()),
-                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value.ToString()),
-                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value.ToString()));
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()), amount[i], totle[i]);
             }
             invoice.ADD_return_Invice_Money(Invoice_id, -return_total);
             Clear_Date();

@@ -68,7 +68,7 @@ namespace Restaurants_System.Manage_orders
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(1018, 9);
+            this.label1.Location = new System.Drawing.Point(960, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(188, 38);
             this.label1.TabIndex = 0;
@@ -96,7 +96,7 @@ namespace Restaurants_System.Manage_orders
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label2.Location = new System.Drawing.Point(1090, 22);
+            this.label2.Location = new System.Drawing.Point(1075, 22);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(120, 34);
             this.label2.TabIndex = 0;
@@ -112,7 +112,7 @@ namespace Restaurants_System.Manage_orders
             this.code_txt.Bordersize = 2;
             this.code_txt.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.code_txt.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.code_txt.Location = new System.Drawing.Point(860, 14);
+            this.code_txt.Location = new System.Drawing.Point(845, 14);
             this.code_txt.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.code_txt.Multiline = false;
             this.code_txt.Name = "code_txt";
@@ -138,7 +138,7 @@ namespace Restaurants_System.Manage_orders
             this.Search_code_But.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Search_code_But.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Search_code_But.ForeColor = System.Drawing.Color.White;
-            this.Search_code_But.Location = new System.Drawing.Point(740, 14);
+            this.Search_code_But.Location = new System.Drawing.Point(725, 14);
             this.Search_code_But.Name = "Search_code_But";
             this.Search_code_But.Size = new System.Drawing.Size(110, 49);
             this.Search_code_But.TabIndex = 2;
@@ -239,7 +239,7 @@ namespace Restaurants_System.Manage_orders
             this.order_info_lbl.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.order_info_lbl.Size = new System.Drawing.Size(1014, 78);
             this.order_info_lbl.TabIndex = 1;
-            this.order_info_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.order_info_lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // Return_But
             // 

@@ -56,7 +56,7 @@ namespace Restaurants_System.RPT
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(1010, 9);
+            this.label1.Location = new System.Drawing.Point(940, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(196, 38);
             this.label1.TabIndex = 0;
@@ -171,7 +171,7 @@ namespace Restaurants_System.RPT
             this.label4.AutoSize = true;
             this.label4.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label4.Location = new System.Drawing.Point(1110, 82);
+            this.label4.Location = new System.Drawing.Point(1090, 82);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(95, 34);
             this.label4.TabIndex = 6;
@@ -183,7 +183,7 @@ namespace Restaurants_System.RPT
             this.GetCategoryCoboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.GetCategoryCoboBox.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.GetCategoryCoboBox.FormattingEnabled = true;
-            this.GetCategoryCoboBox.Location = new System.Drawing.Point(880, 78);
+            this.GetCategoryCoboBox.Location = new System.Drawing.Point(860, 78);
             this.GetCategoryCoboBox.Name = "GetCategoryCoboBox";
             this.GetCategoryCoboBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.GetCategoryCoboBox.Size = new System.Drawing.Size(220, 39);
@@ -195,7 +195,7 @@ namespace Restaurants_System.RPT
             this.label5.AutoSize = true;
             this.label5.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label5.Location = new System.Drawing.Point(800, 82);
+            this.label5.Location = new System.Drawing.Point(790, 82);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(60, 34);
             this.label5.TabIndex = 8;
@@ -207,7 +207,7 @@ namespace Restaurants_System.RPT
             this.Get_WiterCoboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Get_WiterCoboBox.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Get_WiterCoboBox.FormattingEnabled = true;
-            this.Get_WiterCoboBox.Location = new System.Drawing.Point(570, 78);
+            this.Get_WiterCoboBox.Location = new System.Drawing.Point(560, 78);
             this.Get_WiterCoboBox.Name = "Get_WiterCoboBox";
             this.Get_WiterCoboBox.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.Get_WiterCoboBox.Size = new System.Drawing.Size(220, 39);
@@ -225,7 +225,7 @@ namespace Restaurants_System.RPT
             this.Show_But.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Show_But.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Show_But.ForeColor = System.Drawing.Color.White;
-            this.Show_But.Location = new System.Drawing.Point(400, 73);
+            this.Show_But.Location = new System.Drawing.Point(390, 73);
             this.Show_But.Name = "Show_But";
             this.Show_But.Size = new System.Drawing.Size(150, 49);
             this.Show_But.TabIndex = 10;

@@ -59,7 +59,7 @@ namespace Restaurants_System.RPT
             this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("Times New Roman", 20F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(1010, 9);
+            this.label1.Location = new System.Drawing.Point(940, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(196, 38);
             this.label1.TabIndex = 0;
@@ -168,7 +168,7 @@ namespace Restaurants_System.RPT
             this.label5.AutoSize = true;
             this.label5.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.label5.Location = new System.Drawing.Point(780, 82);
+            this.label5.Location = new System.Drawing.Point(760, 82);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(110, 34);
             this.label5.TabIndex = 6;
@@ -180,7 +180,7 @@ namespace Restaurants_System.RPT
             this.user_cbx.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.user_cbx.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.user_cbx.FormattingEnabled = true;
-            this.user_cbx.Location = new System.Drawing.Point(550, 78);
+            this.user_cbx.Location = new System.Drawing.Point(530, 78);
             this.user_cbx.Name = "user_cbx";
             this.user_cbx.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.user_cbx.Size = new System.Drawing.Size(220, 39);
@@ -198,7 +198,7 @@ namespace Restaurants_System.RPT
             this.Show_But.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Show_But.Font = new System.Drawing.Font("Times New Roman", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Show_But.ForeColor = System.Drawing.Color.White;
-            this.Show_But.Location = new System.Drawing.Point(380, 73);
+            this.Show_But.Location = new System.Drawing.Point(360, 73);
             this.Show_But.Name = "Show_But";
             this.Show_But.Size = new System.Drawing.Size(150, 49);
             this.Show_But.TabIndex = 8;
