@@ -40,11 +40,6 @@ namespace Restaurants_System.Manage_orders
 
         private void Search_code_But_Click(object sender, EventArgs e)
         {
-            if (code_txt.Texts == "")
-            {
-                MessageBox.Show("يجب ادخال رقم الطلب", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             load_date(invoice.Search_orders("code", code_txt.Texts, 0, DateTime.Now, DateTime.Now));
         }
 
