@@ -4,7 +4,7 @@ DELIMITER //
 
 -- ------------------------------------------------------------------ order search
 
--- @function: 'code' (codes containing @code), 'id' (order @temp), otherwise the days
+-- @function: 'code' (the order of code @code), 'id' (order @temp), otherwise the days
 -- @dateStart .. @dateend.
 CREATE PROCEDURE Search_orders(
   IN p_function  VARCHAR(30) CHARACTER SET utf8mb4,
@@ -20,7 +20,7 @@ BEGIN
   JOIN admin a ON a.admin_ID = o.admin_ID
   LEFT JOIN payment p ON p.payment_id = o.payment_id
   WHERE CASE p_function
-          WHEN 'code' THEN o.code LIKE CONCAT('%', p_code, '%')
+          WHEN 'code' THEN o.code = p_code
           WHEN 'id' THEN o.order_id = p_temp
           ELSE DATE(o.date) BETWEEN p_dateStart AND p_dateend
         END
