@@ -33,22 +33,31 @@ namespace Restaurants_System.RPT
             DGV_Sales.ColumnHeadersDefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Regular);
             DGV_Sales.DefaultCellStyle.Font = new Font("Times New Roman", 12, FontStyle.Bold);
             report_cbx.SelectedIndex = 0;
-            // Nothing chosen (index -1) means every category / every waiter.
-            GetCategoryCoboBox.DataSource = ADD_Categery.get_Categ_Name();
-            GetCategoryCoboBox.DisplayMember = "Name";
-            GetCategoryCoboBox.ValueMember = "classification_ID";
-            GetCategoryCoboBox.SelectedIndex = -1;
-            Get_WiterCoboBox.DataSource = Witer_CL.Get_Witer_info();
-            Get_WiterCoboBox.DisplayMember = "Name";
-            Get_WiterCoboBox.ValueMember = "Witer_ID";
-            Get_WiterCoboBox.SelectedIndex = -1;
+            load_date(GetCategoryCoboBox, ADD_Categery.get_Categ_Name(), "classification_ID");
+            load_date(Get_WiterCoboBox, Witer_CL.Get_Witer_info(), "Witer_ID");
+        }
+
+        /// <summary>
+        /// Fills a filter list by Name, its first entry, id 0, standing for all of them.
+        /// </summary>
+        private void load_date(ComboBox combo, DataTable dt, string id)
+        {
+            DataRow all = dt.NewRow();
+            all[id] = 0;
+            all["Name"] = "الكل";
+            dt.Rows.InsertAt(all, 0);
+            combo.DataSource = dt;
+            combo.DisplayMember = "Name";
+            combo.ValueMember = id;
+            combo.SelectedIndex = 0;
         }
 
         private void Show_But_Click(object sender, EventArgs e)
         {
             DateTime from = date_from.Value.Date;
             DateTime to = date_to.Value.Date;
-            int Witer_ID = Get_WiterCoboBox.SelectedIndex < 0 ? 0 : Convert.ToInt32(Get_WiterCoboBox.SelectedValue);
+            int Witer_ID = Convert.ToInt32(Get_WiterCoboBox.SelectedValue);
+            int Cat_id = Convert.ToInt32(GetCategoryCoboBox.SelectedValue);
             DataTable dt;
             switch (report_cbx.SelectedIndex)
             {
@@ -57,9 +66,9 @@ namespace Restaurants_System.RPT
                 case 2:
                     dt = Report.RPT_sales_Categery(from, to);
                     // Only the chosen category's products stay.
-                    if (GetCategoryCoboBox.SelectedIndex >= 0)
+                    if (Cat_id != 0)
                         for (int i = dt.Rows.Count - 1; i >= 0; i--)
-                            if (Convert.ToInt32(dt.Rows[i]["classification_ID"]) != Convert.ToInt32(GetCategoryCoboBox.SelectedValue))
+                            if (Convert.ToInt32(dt.Rows[i]["classification_ID"]) != Cat_id)
                                 dt.Rows.RemoveAt(i);
                     break;
                 case 3: dt = Report.RPT_sales_Witer(from, to, Witer_ID); break;

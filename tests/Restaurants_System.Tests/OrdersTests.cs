@@ -38,18 +38,19 @@ namespace Restaurants_System.Tests
             return Convert.ToInt32(Scalar("SELECT MAX(Product_ID) FROM Product"));
         }
 
-        /// <summary>Opens a shift for the user; returns its id.</summary>
-        public static int OpenShift()
+        /// <summary>The user's open shift, opened here (true in opened) when there is none.</summary>
+        public static int OpenShift(out bool opened)
         {
-            Query("INSERT INTO aleuhda (admin_ID, Start_Balance, Login_date, aleuhda_status) VALUES (1, 0, NOW(), 1)");
-            Query("UPDATE admin SET aleuhda_status = 1 WHERE admin_ID = 1");
-            return Convert.ToInt32(Scalar("SELECT MAX(aleuhda_id) FROM aleuhda"));
+            opened = Convert.ToInt32(Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1")) == 0;
+            if (opened)
+                new BL.Eleuhda_CL().Add_euhda(1, 0, DateTime.Now);
+            return Convert.ToInt32(Scalar("SELECT MAX(aleuhda_id) FROM aleuhda WHERE admin_ID = 1 AND aleuhda_status = 1"));
         }
 
-        public static void CloseShift(int shift)
+        public static void CloseShift(bool opened)
         {
-            Query("UPDATE aleuhda SET aleuhda_status = 0, finish_date = NOW() WHERE aleuhda_id = @p0", shift);
-            Query("UPDATE admin SET aleuhda_status = 0 WHERE admin_ID = 1");
+            if (opened)
+                new BL.Eleuhda_CL().Close_euhda(1, 0, DateTime.Now);
         }
 
         public static Form Host(Control screen)
@@ -107,13 +108,14 @@ namespace Restaurants_System.Tests
 
     public class OrdersTests : DbTest, IDisposable
     {
-        private readonly int shift = OpenShift();
-        private readonly int tea, burger;
+        private readonly int shift, tea, burger;
+        private readonly bool opened;
         private readonly Search_orders screen = new Search_orders();
         private readonly Form form;
 
         public OrdersTests()
         {
+            shift = OpenShift(out opened);
             int category = Category(Unique("cat"));
             tea = Product(Unique("tea"), 10, 4, category);
             burger = Product(Unique("burger"), 50, 30, category);
@@ -123,7 +125,7 @@ namespace Restaurants_System.Tests
         public void Dispose()
         {
             form.Close();
-            CloseShift(shift);
+            CloseShift(opened);
             Program.admin_id = 1;
         }
 

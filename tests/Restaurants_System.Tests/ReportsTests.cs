@@ -19,16 +19,16 @@ namespace Restaurants_System.Tests
         public readonly DateTime day1 = Day(), day2;
         public readonly string drinks = Unique("drinks"), food = Unique("food"), waiter = Unique("waiter");
         public readonly string tea = Unique("tea"), burger = Unique("burger");
-        public readonly int drinks_id, order2, order3;
-        private readonly int shift = OpenShift();
+        private readonly bool opened;
 
         public ReportsData()
         {
+            OpenShift(out opened);
             day2 = day1.AddDays(1);
-            drinks_id = Category(drinks);
+            int drinks_id = Category(drinks);
             int tea_id = Product(tea, 10, 4, drinks_id), burger_id = Product(burger, 50, 30, Category(food));
             Takeaway(day1, tea_id, tea_id);
-            order2 = Takeaway(day2, tea_id, burger_id);
+            int order2 = Takeaway(day2, tea_id, burger_id);
             Return(order2, day2, tea_id);
 
             Query("INSERT INTO Witer (Name) VALUES (@p0)", waiter);
@@ -36,7 +36,7 @@ namespace Restaurants_System.Tests
             string code = MainControlClass.Get_order_num();
             InvoiceCL invoice = new InvoiceCL();
             invoice.ADD_order_order_details(burger_id, 2, 50, 100, 0, 100, code, day2, "", 1, 1, "open", 0, 100, waiter_id, day2, 100, 0, 0, 0, 0);
-            order3 = Convert.ToInt32(Scalar("SELECT order_id FROM orders WHERE code = @p0", code));
+            int order3 = Convert.ToInt32(Scalar("SELECT order_id FROM orders WHERE code = @p0", code));
             invoice.Pay_order(order3, 100, 100, 0, 0, 1, 0, 0, 0, 0, 0, day2, 1);
 
             Query("INSERT INTO cash_Draw (exchange_date, Bond_value, admin_id, note) VALUES (@p0, 5, 1, 'day one'), (@p1, 15, 1, 'day two')", day1, day2);
@@ -45,7 +45,7 @@ namespace Restaurants_System.Tests
 
         public void Dispose()
         {
-            CloseShift(shift);
+            CloseShift(opened);
         }
     }
 
@@ -109,8 +109,9 @@ namespace Restaurants_System.Tests
         {
             Assert.Equal(new[] { "مصروفات -15" }, Money_safe(3, "admin", out string total));
             Assert.Equal("-15.00", total);
-            Query("INSERT INTO admin (user_name, Password) VALUES (@p0, 'pw')", Unique("u"));
-            Assert.Empty(Money_safe(0, (string)Scalar("SELECT user_name FROM admin ORDER BY admin_ID DESC LIMIT 1"), out total));
+            string other = Unique("user");
+            Query("INSERT INTO admin (user_name, Password) VALUES (@p0, 'pw')", other);
+            Assert.Empty(Money_safe(0, other, out total));
         }
 
         [Fact]
