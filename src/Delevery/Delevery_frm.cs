@@ -350,6 +350,7 @@ namespace Restaurants_System.Delevery
 
             P:
                 DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+                DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
             }
         }
         /// <summary>
@@ -398,6 +399,7 @@ namespace Restaurants_System.Delevery
 
             P:
                 DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+                DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
             }
         }
         /// <summary>
@@ -446,6 +448,7 @@ namespace Restaurants_System.Delevery
 
             P:
                 DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+                DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
             }
         }
         private void Delevery_frm_Load(object sender, EventArgs e)

@@ -342,6 +342,7 @@ namespace Restaurants_System.Manage_orders
             }
             // Binding again makes the grid show the row just added to the table.
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
         }
 
 
@@ -393,6 +394,7 @@ namespace Restaurants_System.Manage_orders
             }
 
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
 
         }
 
@@ -441,6 +443,7 @@ namespace Restaurants_System.Manage_orders
             }
 
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
 
         }
 
@@ -489,6 +492,7 @@ namespace Restaurants_System.Manage_orders
             }
 
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
 
         }
         #endregion
@@ -502,6 +506,10 @@ namespace Restaurants_System.Manage_orders
         /// </summary>
         private void DGV_Res_Lonuge_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            // Setting the amount and total cells below raises this event again (Mono raises it for
+            // every new value), so a change of those two columns must not recompute, or it never ends.
+            if (e.ColumnIndex == AmountTxt.Index || e.ColumnIndex == TotleAmount.Index)
+                return;
             for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
             {
                 if (double.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) < 0)
@@ -584,9 +592,8 @@ namespace Restaurants_System.Manage_orders
 
         /// <summary>
         /// Saves the return of order Invoice_id: one Return_Sales_Invoice call a line, each with
-        /// the order's totals after the return, then the money handed back. Each line's amount
-        /// and total are worked out here from its quantity, price and discount (the grid's
-        /// amount cells are not filled under Mono); the quantities are negative, so are they.
+        /// the order's totals after the return, then the money handed back. The returned
+        /// quantities are negative, and so are the line amounts and totals.
         /// </summary>
         private void Pay_But_Click(object sender, EventArgs e)
         {
@@ -595,27 +602,22 @@ namespace Restaurants_System.Manage_orders
                 MessageBox.Show(" يجب اضافة منتج للمرتجع", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            int count = DGV_Res_Lonuge.Rows.Count;
-            float[] amount = new float[count];
-            float[] totle = new float[count];
             float return_total = 0;
-            for (int i = 0; i < count; i++)
-            {
-                amount[i] = float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) * float.Parse(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value.ToString());
-                totle[i] = amount[i] - amount[i] * float.Parse(DGV_Res_Lonuge.Rows[i].Cells["DiscountTXt"].Value.ToString()) / 100;
-                return_total += totle[i];
-            }
+            for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
+                return_total += float.Parse(DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value.ToString());
             DataTable order = invoice.search_order_By_search(Invoice_id);
             float total_amount = Convert.ToSingle(order.Rows[0]["total_amount"]) + return_total;
             float total_Descount = Convert.ToSingle(order.Rows[0]["total_Descount"]);
             float amount_paid = Convert.ToSingle(order.Rows[0]["amount_paid"]) + return_total;
             float Remaining = Convert.ToSingle(order.Rows[0]["Remaining"]);
             DateTime date = dateTimePicker.Value;
-            for (int i = 0; i < count; i++)
+            for (int i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
             {
                 invoice.Return_Sales_Invoice(Invoice_id, total_amount, date, Program.admin_id, total_Descount, amount_paid, Remaining,
                     Convert.ToInt32(DGV_Res_Lonuge.Rows[i].Cells["product_id"].Value),
-                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()), amount[i], totle[i]);
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()),
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value.ToString()),
+                    float.Parse(DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value.ToString()));
             }
             invoice.ADD_return_Invice_Money(Invoice_id, -return_total);
             Clear_Date();

@@ -377,6 +377,7 @@ namespace Restaurants_System.fast_food
             }
 
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
         }
 
         private void label_price_click(object sender, EventArgs e)
@@ -416,6 +417,7 @@ namespace Restaurants_System.fast_food
             }
 
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
         }
 
         private void label_name_click(object sender, EventArgs e)
@@ -455,6 +457,7 @@ namespace Restaurants_System.fast_food
             }
 
             DGV_Res_Lonuge.DataSource = tbl_Res_lounge;
+            DGV_Res_Lonuge_CellValueChanged(DGV_Res_Lonuge, new DataGridViewCellEventArgs(QuntiyTxt.Index, 0));
         }
 
         /// <summary>
