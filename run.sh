@@ -38,7 +38,7 @@ database() {
 # load_schema NAME: a new database NAME with the schema and its procedures
 load_schema() {
   mysql -uroot -e "DROP DATABASE IF EXISTS \`$1\`; CREATE DATABASE \`$1\` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;"
-  cat src/Database/Restaurants_System.sql src/Database/procs/*.sql 2>/dev/null | mysql -uroot "$1"
+  mysql -uroot "$1" < src/Database/Restaurants_System.sql
 }
 
 standin() {
