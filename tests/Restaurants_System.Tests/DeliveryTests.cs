@@ -167,21 +167,6 @@ namespace Restaurants_System.Tests
             return product;
         }
 
-        /// <summary>The user's open shift, opened here (true in opened) when there is none.</summary>
-        private static int OpenShift(out bool opened)
-        {
-            opened = Convert.ToInt32(Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1")) == 0;
-            if (opened)
-                new BL.Eleuhda_CL().Add_euhda(1, 0, DateTime.Now);
-            return Convert.ToInt32(Scalar("SELECT MAX(aleuhda_id) FROM aleuhda WHERE admin_ID = 1 AND aleuhda_status = 1"));
-        }
-
-        private static void CloseShift(bool opened)
-        {
-            if (opened)
-                new BL.Eleuhda_CL().Close_euhda(1, 0, DateTime.Now);
-        }
-
         /// <summary>Presses the button of a flow panel whose text starts with the text.</summary>
         private static void Press(object screen, string panel, string text, string handler)
         {
@@ -264,7 +249,7 @@ namespace Restaurants_System.Tests
             string product = Menu(category, printer, out dep);
             Properties.Settings.Default.printer_name = "Receipt";
             bool opened;
-            int shift = OpenShift(out opened);
+            int shift = OrderScreens.OpenShift(out opened);
             try
             {
                 Delevery_frm screen = Show(new Delevery_frm());
@@ -306,7 +291,7 @@ namespace Restaurants_System.Tests
                 Assert.Equal(new object[] { 40.0, aliId, shift, "استلام من طيار" },
                     Query("SELECT Bond_value, customer_ID, aleuhda_id, note FROM customer_cash_receive WHERE customer_ID IN (@p0, @p1)", aliId, omarId).Rows.Cast<System.Data.DataRow>().Single().ItemArray);
             }
-            finally { CloseShift(opened); }
+            finally { OrderScreens.CloseShift(opened); }
         }
 
         [Fact]
@@ -316,7 +301,7 @@ namespace Restaurants_System.Tests
             int dep;
             string product = Menu(category, "K", out dep);
             bool opened;
-            OpenShift(out opened);
+            OrderScreens.OpenShift(out opened);
             try
             {
                 Delevery_frm screen = Show(new Delevery_frm());
@@ -327,7 +312,7 @@ namespace Restaurants_System.Tests
                 Assert.Null(Scalar("SELECT order_id FROM orders WHERE code = @p0", code));
                 screen.FindForm().Dispose();
             }
-            finally { CloseShift(opened); }
+            finally { OrderScreens.CloseShift(opened); }
         }
 
         [Fact]
