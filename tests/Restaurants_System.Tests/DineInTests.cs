@@ -19,8 +19,7 @@ namespace Restaurants_System.Tests
         /// <summary>Closes the shift the test opened.</summary>
         public void Dispose()
         {
-            if (opened)
-                new BL.Eleuhda_CL().Close_euhda(1, 0, DateTime.Now);
+            OrderScreens.CloseShift(opened);
         }
 
         /// <summary>Shows the screen in a form, as Main_frm does, so its Load runs and its grids bind.</summary>
@@ -189,11 +188,9 @@ namespace Restaurants_System.Tests
         {
             Hall h = new Hall();
             string name = Unique("hall");
-            if (Convert.ToInt32(Scalar("SELECT aleuhda_status FROM admin WHERE admin_ID = 1")) == 0)
-            {
-                new BL.Eleuhda_CL().Add_euhda(1, 0, DateTime.Now);
-                opened = true;
-            }
+            bool opened_here;
+            OrderScreens.OpenShift(out opened_here);
+            opened |= opened_here;
             Query("INSERT INTO tables_Sections (Name) VALUES (@p0)", name);
             h.Section = Scalar("SELECT tables_Sections_id FROM tables_Sections WHERE Name = @p0", name);
             Query("INSERT INTO `tables` (table_Name, tables_Sections_id) VALUES ('1', @p0), ('2', @p0)", h.Section);
