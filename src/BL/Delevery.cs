@@ -28,8 +28,8 @@ namespace Restaurants_System.BL
                 new SqlParameter("@Area_Name",SqlDbType.NVarChar,150){Value=Area_Name},
                 new SqlParameter("@Area_price",SqlDbType.Float){Value=Area_price},
             };
-            // Close below runs only if this call returns normally; if the procedure throws, the
-            // connection opened above is not closed by this method.
+            // If the procedure throws, ExcuteCommend closes the connection before the error
+            // reaches the caller.
             data_Connection.ExcuteCommend("Add_Area", parameters);
             data_Connection.Close();
         }

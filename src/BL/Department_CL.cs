@@ -33,8 +33,7 @@ namespace Restaurants_System.BL
         }
 
         /// <summary>
-        /// PrinterName is declared at 150 characters here against 300 in Add_Department, so a
-        /// longer name is cut off only when a department is updated.
+        /// PrinterName is declared at 300 characters, as in Add_Department.
         /// </summary>
         public void Update_Department(int Dep_id,string Dep_name , string PrinterName,CheckState stauts)
         {
@@ -45,7 +44,7 @@ namespace Restaurants_System.BL
                              new SqlParameter("@Dep_name",SqlDbType.NVarChar,150){Value=Dep_name},
                              new SqlParameter("@stauts",SqlDbType.Bit){Value=stauts},
                              new SqlParameter("@Dep_id",SqlDbType.Int){Value=Dep_id},
-                                new SqlParameter("@PrinterName",SqlDbType.NVarChar,150){Value=PrinterName},
+                                new SqlParameter("@PrinterName",SqlDbType.NVarChar,300){Value=PrinterName},
                          };
             data_connection.ExcuteCommend("Update_Department", parameters1);
             data_connection.Close();

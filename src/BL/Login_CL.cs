@@ -34,7 +34,7 @@ namespace Restaurants_System.BL
             parma[1] = new SqlParameter("@passward", SqlDbType.NVarChar, 30);
             parma[1].Value = passward;
             // Opening follows parameter setup so the connection is held only for the single call;
-            // if SelectData throws, Close below is skipped.
+            // if SelectData throws, it closes the connection itself.
             dcs.Open();
             // This empty table is replaced by whatever SelectData returns, so callers get exactly
             // that object.

@@ -8,7 +8,7 @@ namespace Restaurants_System.BL
     /// <summary>
     /// Thin wrappers over report stored procedures. Every method opens its own connection, sends
     /// typed parameters in a fixed order, returns whatever table the procedure yields and closes
-    /// the connection. If SelectData throws, Close is skipped because no try/finally surrounds it.
+    /// the connection. If SelectData throws, it closes the connection before rethrowing.
     /// </summary>
     class Report
     {

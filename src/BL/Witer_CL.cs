@@ -31,7 +31,7 @@ namespace Restaurants_System.BL
             prams[3].Value = Phone;
             prams[4] = new System.Data.SqlClient.SqlParameter("@address", SqlDbType.NVarChar, 100);
             prams[4].Value = address;
-            // If the command throws, Close is skipped and the connection is left open.
+            // If the command throws, ExcuteCommend closes the connection before rethrowing.
             C.ExcuteCommend("Add_Witer", prams);
             C.Close();
         }

@@ -5,7 +5,8 @@ namespace Restaurants_System.DAL
 {
     /// <summary>
     /// One connection to the database named in the Settings; each BL method opens it, runs one
-    /// stored procedure by name and closes it. Errors reach the caller as SqlException.
+    /// stored procedure by name and closes it. A failed call closes it before its SqlException
+    /// reaches the caller.
     /// </summary>
     class Data_Connection_SQL
     {
@@ -52,13 +53,15 @@ namespace Restaurants_System.DAL
         {
             SqlDataAdapter da = new SqlDataAdapter(Command(stored_procedure, param));
             DataTable dt = new DataTable();
-            da.Fill(dt);
+            try { da.Fill(dt); }
+            catch { Close(); throw; }
             return dt;
         }
 
         public void ExcuteCommend(string stored_procedure, SqlParameter[] param)
         {
-            Command(stored_procedure, param).ExecuteNonQuery();
+            try { Command(stored_procedure, param).ExecuteNonQuery(); }
+            catch { Close(); throw; }
         }
     }
 }
