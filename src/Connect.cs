@@ -66,7 +66,7 @@ namespace Restaurants_System
 
         private void Check_Btu_Click(object sender, System.EventArgs e)
         {
-            if (Check_pass.Texts == "15764")
+            if (Check_pass.Texts == Properties.Settings.Default.Connect_code)
             {
                 Menu_side_Panel.Visible = true;
                 Chaek_Panel.Visible = false;

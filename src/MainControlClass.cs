@@ -11,11 +11,20 @@ namespace Restaurants_System
         /// </summary>
         public static void ShowControl(Control control, Panel host)
         {
-            host.Controls.Clear();
+            Clear_Controls(host);
             control.Dock = DockStyle.Fill;
             host.Controls.Add(control);
             control.BringToFront();
             control.Focus();
+        }
+
+        /// <summary>
+        /// Removes every control from the host and disposes it, with the controls inside it.
+        /// </summary>
+        public static void Clear_Controls(Control host)
+        {
+            while (host.Controls.Count > 0)
+                host.Controls[0].Dispose();
         }
 
         /// <summary>

@@ -160,9 +160,8 @@ namespace Restaurants_System
         }
         private void Home_btu_Click(object sender, EventArgs e)
         {
-            // Removes the hosted screen from the content panel. Clear does not dispose the removed
-            // controls.
-            contant.Controls.Clear();
+            // Removes the hosted screen from the content panel and disposes it.
+            MainControlClass.Clear_Controls(contant);
             Reset();
             HideSubMenu();
         }

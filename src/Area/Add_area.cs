@@ -78,6 +78,7 @@ namespace Restaurants_System.Area
 
         private void save_but_Click(object sender, EventArgs e)
         {
+            float price;
             // The duplicate-name lookup runs before the blank checks, so an empty name is still
             // sent to verify_aera_name first. Any returned row blocks the save.
             if (Area.verify_aera_name(NameTxt.Texts).Rows.Count > 0)
@@ -96,13 +97,16 @@ namespace Restaurants_System.Area
                     {
                         MessageBox.Show("يجب ادخال رسوم المنطقة", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
+                    // The fee is read with the current culture; text that is not a number is refused.
+                    else if (!float.TryParse(Area_priceTXT.Texts, out price))
+                    {
+                        MessageBox.Show("يجب ادخال رسوم المنطقة بالارقام", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                     else
                     {
                         if (NameTxt.Texts != "")
                         {
-                            // float.Parse follows the current culture, so "2.5" may fail where the
-                            // decimal separator is a comma. Non-numeric text throws here.
-                            Area.Add_Area(NameTxt.Texts, float.Parse(Area_priceTXT.Texts));
+                            Area.Add_Area(NameTxt.Texts, price);
                             clear_date();
                             load_date();
                             MessageBox.Show("تم إنشاء المنطقة بنجاح", "المنطقة", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -114,6 +118,7 @@ namespace Restaurants_System.Area
 
         private void Update_but_Click(object sender, EventArgs e)
         {
+            float price;
             if (NameTxt.Texts == "")
             {
                 MessageBox.Show("يجب ادخال اسم المنطقة", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -124,11 +129,15 @@ namespace Restaurants_System.Area
                 {
                     MessageBox.Show("يجب ادخال رسوم المنطقة", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
+                else if (!float.TryParse(Area_priceTXT.Texts, out price))
+                {
+                    MessageBox.Show("يجب ادخال رسوم المنطقة بالارقام", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 else
                 {
                     // Convert.ToInt32 needs a numeric id in area_NO_txt, which only a grid click
                     // provides.
-                    Area.Update_Area(Convert.ToInt32(area_NO_txt.Texts), NameTxt.Texts, float.Parse(Area_priceTXT.Texts));
+                    Area.Update_Area(Convert.ToInt32(area_NO_txt.Texts), NameTxt.Texts, price);
                     clear_date();
                     load_date();
                     MessageBox.Show("تم التعديل بنجاح", "التعديل", MessageBoxButtons.OK, MessageBoxIcon.Information);

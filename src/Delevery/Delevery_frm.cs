@@ -174,8 +174,8 @@ namespace Restaurants_System.Delevery
             Cat_name = J;
             tb = get_product.Get_product_By_Cat_name(Convert.ToInt32(J));
 
-            // Clears the previous category's products before listing the new ones.
-            flowLayoutPanel2.Controls.Clear();
+            // Clears and disposes the previous category's products before listing the new ones.
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
             for (int i = 0; i < tb.Rows.Count; i++)
             {
                 Button button = add_Button_normal(tb.Rows[i]["Name"].ToString(), tb.Rows[i]["Product_ID"].ToString(), tb.Rows[i]["selling_price"].ToString());
@@ -196,7 +196,7 @@ namespace Restaurants_System.Delevery
             Cat_name = J;
             tb = get_product.Get_product_By_Cat_name(Convert.ToInt32(J));
 
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
             for (int i = 0; i < tb.Rows.Count; i++)
             {
                 Min_panel = new System.Windows.Forms.Panel();
@@ -756,6 +756,7 @@ namespace Restaurants_System.Delevery
                     Res2.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
                     // One copy is printed, collated, covering all pages (0, 0).
                     Res2.PrintToPrinter(1, true, 0, 0);
+                    Res2.Dispose();
 
                 }
                 // The screen is reset only after every ticket is sent. A print failure leaves the
@@ -775,13 +776,14 @@ namespace Restaurants_System.Delevery
 
         /// <summary>
         /// Accepts only digits, Backspace (8), Delete (127) and the current culture's decimal
-        /// separator in the discount box.
+        /// separator in the discount box, the separator once and after a digit.
         /// </summary>
         private void Discount_BUT_KeyPress(object sender, KeyPressEventArgs e)
         {
 
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(8) && e.KeyChar != Convert.ToChar(127)
-               && e.KeyChar != Convert.ToChar(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))
+               && (e.KeyChar != Convert.ToChar(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)
+                   || Discount_BUT.Texts == string.Empty || Discount_BUT.Texts.IndexOf(e.KeyChar) >= 0))
                 e.Handled = true;
         }
 
@@ -840,7 +842,7 @@ namespace Restaurants_System.Delevery
             {
                 tb = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name), Search_Prod_By_name.Texts);
 
-                flowLayoutPanel2.Controls.Clear();
+                MainControlClass.Clear_Controls(flowLayoutPanel2);
                 for (int i = 0; i < tb.Rows.Count; i++)
                 {
                     Min_panel = new System.Windows.Forms.Panel();
@@ -905,7 +907,7 @@ namespace Restaurants_System.Delevery
             {
                 tb = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name), Search_Prod_By_name.Texts);
 
-                flowLayoutPanel2.Controls.Clear();
+                MainControlClass.Clear_Controls(flowLayoutPanel2);
                 for (int i = 0; i < tb.Rows.Count; i++)
                 {
                     Button button = add_Button_normal(tb.Rows[i]["Name"].ToString(), tb.Rows[i]["Product_ID"].ToString(), tb.Rows[i]["selling_price"].ToString());

@@ -182,6 +182,7 @@ namespace Restaurants_System.Delevery
                     rpt.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
                     // One copy, collated, with 0, 0 meaning all pages.
                     rpt.PrintToPrinter(1, true, 0, 0);
+                    rpt.Dispose();
 
                 }
             }

@@ -213,7 +213,7 @@ namespace Restaurants_System.Manage_orders
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(IDD));
             // Clears the previous category's products so that only one category is shown at a
             // time.
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 Button abButton = add_Button_normal(dt.Rows[i]["Name"].ToString(), dt.Rows[i]["Product_ID"].ToString(), dt.Rows[i]["selling_price"].ToString());
@@ -235,7 +235,7 @@ namespace Restaurants_System.Manage_orders
             DataTable dt = new DataTable();
             string IDD = (sender as AbButton).Tag.ToString();
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(IDD));
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 Min_panel = new Panel();
@@ -531,7 +531,7 @@ namespace Restaurants_System.Manage_orders
                 }
                 else
                 {
-                    DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value = 1;
+                    DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value = -1;
                 }
             }
 

@@ -154,6 +154,8 @@ namespace Restaurants_System.Products
                     ADD_prod_frm.Update_But.Visible = true;
                     ADD_prod_frm.Update_But.Enabled = true;
                     ADD_prod_frm.ShowDialog();
+                    ADD_prod_frm.pictureBox1.Image?.Dispose();
+                    ADD_prod_frm.Dispose();
                     load_date();
                 }
             }

@@ -1,8 +1,13 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
 namespace Restaurants_System.Properties
 {
     /// <summary>
     /// The user's settings: the database connection that Connect edits (server, Database, Mode,
-    /// ID, password), the receipt printer, and whether tax and service are charged.
+    /// ID, password), the receipt printer, and whether tax and service are charged; and the
+    /// code that opens Connect, from the program's .config file.
     /// </summary>
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
@@ -47,10 +52,32 @@ namespace Restaurants_System.Properties
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("pos")]
+        /// <summary>
+        /// Kept in the settings file encrypted for the user (DPAPI); a plain value, such as the
+        /// default, reads as it is.
+        /// </summary>
         public string password
         {
-            get { return ((string)(this["password"])); }
-            set { this["password"] = value; }
+            get { return Unprotect((string)(this["password"])); }
+            set { this["password"] = Protect(value); }
+        }
+
+        private static string Protect(string text)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(text), null, DataProtectionScope.CurrentUser));
+        }
+
+        private static string Unprotect(string text)
+        {
+            try { return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(text), null, DataProtectionScope.CurrentUser)); }
+            catch (FormatException) { return text; }
+            catch (CryptographicException) { return text; }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string Connect_code
+        {
+            get { return ((string)(this["Connect_code"])); }
         }
 
         [global::System.Configuration.UserScopedSettingAttribute()]

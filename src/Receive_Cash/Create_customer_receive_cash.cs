@@ -85,6 +85,7 @@ namespace Restaurants_System.Receive_Cash
         {
             Delevery_cash_frm frm = new Delevery_cash_frm();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void Getdelevery_manCoboBox_SelectedIndexChanged(object sender, EventArgs e)

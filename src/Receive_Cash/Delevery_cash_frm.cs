@@ -129,6 +129,8 @@ namespace Restaurants_System.Receive_Cash
 
                 }
             }
+            // Reloads the driver's unpaid invoices, so the settled ones leave the grid.
+            Getdelevery_manCoboBox_SelectedIndexChanged(sender, e);
         }
 
         private void label1_Click(object sender, EventArgs e)

@@ -419,6 +419,7 @@ namespace Restaurants_System.Restaurant_lounge
                 cs.PrintOptions.PrinterName = d2.Rows[i][2].ToString();
                 cs.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
                 cs.PrintToPrinter(1, true, 0, 0);
+                cs.Dispose();
             }
         }
 
@@ -582,6 +583,7 @@ namespace Restaurants_System.Restaurant_lounge
             cs.PrintOptions.PrinterName = Properties.Settings.Default.printer_name;
             cs.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
             cs.PrintToPrinter(1, true, 0, 0);
+            cs.Dispose();
             Show_table(table_id);
         }
 

@@ -106,6 +106,7 @@ namespace Restaurants_System.Restaurant_lounge
                 cs.PrintOptions.PrinterName = Properties.Settings.Default.printer_name;
                 cs.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
                 cs.PrintToPrinter(1, true, 0, 0);
+                cs.Dispose();
             }
             MessageBox.Show("تم تاكيد الدفع", "تاكيد", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();

@@ -141,6 +141,7 @@ namespace Restaurants_System.Restaurant_lounge
                 Pay_form form = new Pay_form();
                 // ShowDialog blocks until payment is closed.
                 form.ShowDialog();
+                form.Dispose();
                 #endregion
             }
         }

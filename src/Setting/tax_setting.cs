@@ -51,21 +51,26 @@ namespace Restaurants_System.Setting
         {
             DataTable dt = new DataTable();
             dt = Setting_CL.Get_tax_info();
-            // When a row exists, the update relies on tax_id. tax_id is filled only by get_tax
-            // when the screen loads. If it is still empty here, Convert.ToInt32 throws a
-            // FormatException.
+            decimal rate;
+            // The rate is read with the current culture; empty or non-numeric text is refused.
+            if (!decimal.TryParse(tax_value.Texts, out rate))
+            {
+                MessageBox.Show("يجب ادخال قيمة الضريبة بالارقام", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            // When a row exists, the update relies on tax_id, which get_tax fills when the screen
+            // loads and after the first rate is added.
             if (dt.Rows.Count > 0)
             {
-                // Convert.ToDecimal reads the text with the current culture, and throws on empty
-                // or non-numeric input.
-                Setting_CL.Update_tax(Convert.ToInt32(tax_id.Text), Convert.ToDecimal(tax_value.Texts));
+                Setting_CL.Update_tax(Convert.ToInt32(tax_id.Text), rate);
                 MessageBox.Show("تم تعديل الضريبة بنجاح", "الضريبة", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
                 // No row exists yet, so this first record becomes row 0, which get_tax reads as
                 // the tax rate.
-                Setting_CL.Add_tax( Convert.ToDecimal(tax_value.Texts));
+                Setting_CL.Add_tax(rate);
+                get_tax();
                 MessageBox.Show("تم اضافة الضريبة بنجاح", "الضريبة", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             }
@@ -144,8 +149,8 @@ namespace Restaurants_System.Setting
             DataTable dt = new DataTable();
 
             dt = Setting_CL.Get_tax_info();
-            // The service record is always read from the second row, so its meaning depends on a
-            // tax record already being in the first row.
+            // The service record is always read from the second row; the first row is the tax,
+            // which Save_service_but_Click asks for before a service rate.
             if (dt.Rows.Count > 1)
             {
 
@@ -163,17 +168,30 @@ namespace Restaurants_System.Setting
         {
             DataTable dt = new DataTable();
             dt = Setting_CL.Get_tax_info();
+            decimal rate;
+            if (!decimal.TryParse(service_txt.Texts, out rate))
+            {
+                MessageBox.Show("يجب ادخال قيمة الخدمة بالارقام", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            // The first row is the tax, so the service waits until a tax rate is stored.
+            if (dt.Rows.Count == 0)
+            {
+                MessageBox.Show("يجب اضافة الضريبة اولا", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The service save uses the same row-count rule as the reader. With two or more rows,
             // it updates the record whose id get_Service put in Service_id. Otherwise it adds a
-            // new record through Add_tax, which is meant to become the second row.
+            // new record through Add_tax, which becomes the second row, and reads its id back.
             if (dt.Rows.Count > 1)
             {
-                Setting_CL.Update_tax(Convert.ToInt32(Service_id.Text), Convert.ToDecimal(service_txt.Texts));
+                Setting_CL.Update_tax(Convert.ToInt32(Service_id.Text), rate);
                 MessageBox.Show("تم تعديل الخدمة بنجاح", "الخدمة", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
-                Setting_CL.Add_tax(Convert.ToDecimal(service_txt.Texts));
+                Setting_CL.Add_tax(rate);
+                get_Service();
                 MessageBox.Show("تم اضافة الخدمة بنجاح", "الخدمة", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             }

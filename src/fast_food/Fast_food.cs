@@ -216,7 +216,7 @@ namespace Restaurants_System.fast_food
             var x = (sender as AbButton).Tag.ToString();
             Cat_name = x;
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(x));
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
 
 
             for (var i = 0; i < dt.Rows.Count; i++)
@@ -238,7 +238,7 @@ namespace Restaurants_System.fast_food
             var x = (sender as AbButton).Tag.ToString();
             Cat_name = x;
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(x));
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
 
 
             for (var i = 0; i < dt.Rows.Count; i++)
@@ -645,14 +645,16 @@ namespace Restaurants_System.fast_food
 
         /// <summary>
         /// Allows only digits, backspace (8), delete (127) and the current culture's decimal
-        /// separator. Parsing elsewhere also uses the current culture, so the two stay consistent.
+        /// separator, once and after a digit, so the text always parses. Parsing elsewhere also
+        /// uses the current culture, so the two stay consistent.
         /// </summary>
         private void paidTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!(char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(8) ||
                   Convert.ToInt32(e.KeyChar) == 127 ||
                   e.KeyChar ==
-                  Convert.ToChar(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)))
+                  Convert.ToChar(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) &&
+                  paidTxt.Texts != string.Empty && paidTxt.Texts.IndexOf(e.KeyChar) < 0))
                 e.Handled = true;
         }
 
@@ -661,7 +663,8 @@ namespace Restaurants_System.fast_food
             if (!(char.IsDigit(e.KeyChar) || e.KeyChar == Convert.ToChar(8) ||
                   Convert.ToInt32(e.KeyChar) == 127 ||
                   e.KeyChar ==
-                  Convert.ToChar(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)))
+                  Convert.ToChar(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator) &&
+                  Discount_BUT.Texts != string.Empty && Discount_BUT.Texts.IndexOf(e.KeyChar) < 0))
                 e.Handled = true;
         }
 
@@ -779,6 +782,7 @@ namespace Restaurants_System.fast_food
 
                     // Prints one collated copy of every page (0, 0 means all pages).
                     cs.PrintToPrinter(1, true, 0, 0);
+                    cs.Dispose();
                 }
 
 
@@ -812,6 +816,8 @@ namespace Restaurants_System.fast_food
                     cs.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
 
                     cs.PrintToPrinter(1, true, 0, 0);
+
+                    cs.Dispose();
                 }
                 else if (dr == DialogResult.No)
                 {
@@ -856,7 +862,7 @@ namespace Restaurants_System.fast_food
                 return;
             dt = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name),
                 Search_Prod_By_name.Texts);
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
 
 
             for (var i = 0; i < dt.Rows.Count; i++)
@@ -910,7 +916,7 @@ namespace Restaurants_System.fast_food
                 return;
             dt = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name),
                 Search_Prod_By_name.Texts);
-            flowLayoutPanel2.Controls.Clear();
+            MainControlClass.Clear_Controls(flowLayoutPanel2);
 
 
             for (var i = 0; i < dt.Rows.Count; i++)

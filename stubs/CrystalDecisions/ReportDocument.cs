@@ -52,7 +52,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
     }
 
-    public class ReportDocument
+    public class ReportDocument : IDisposable
     {
         private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
 
@@ -68,6 +68,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             string values = string.Join(" ", parameters.Select(p => p.Key + "=" + p.Value));
             Console.WriteLine("PRINT " + GetType().FullName + " " + values + " printer=" + PrintOptions.PrinterName);
+        }
+
+        /// <summary>Releases the report's connection and print job; the stand-in holds neither.</summary>
+        public void Dispose()
+        {
         }
     }
 

@@ -68,6 +68,12 @@ namespace Restaurants_System.Tests
             AddCustomer(Unique("cus"), "0101", used);
 
             Add_area screen = Show(new Add_area());
+            Fill(screen, "NameTxt", Unique("area"), "Area_priceTXT", "ten");
+            Assert.Equal(new[] { "يجب ادخال رسوم المنطقة بالارقام" }, Ui.Messages(() => Ui.Click(screen, "save_but_Click")));
+            MenuTests.Pick(screen, "DGV_Area", "Area_Name", name, "DGV_Area_Click");
+            Fill(screen, "Area_priceTXT", "1.2.3");
+            Assert.Equal(new[] { "يجب ادخال رسوم المنطقة بالارقام" }, Ui.Messages(() => Ui.Click(screen, "Update_but_Click")));
+            Assert.Equal(12.5, Convert.ToDouble(Scalar("SELECT Area_price FROM Area WHERE Area_id = @p0", id)));
             MenuTests.Pick(screen, "DGV_Area", "Area_Name", name, "DGV_Area_Click");
             Fill(screen, "Area_priceTXT", "15");
             Assert.Equal(new[] { "تم التعديل بنجاح" }, Ui.Messages(() => Ui.Click(screen, "Update_but_Click")));
@@ -255,7 +261,9 @@ namespace Restaurants_System.Tests
                 Delevery_frm screen = Show(new Delevery_frm());
                 string[] tickets1, tickets2;
                 string code1 = TakeOrder(screen, category, product, ali, out tickets1);
+                Control shown = Ui.Get<FlowLayoutPanel>(screen, "flowLayoutPanel2").Controls[0];
                 string code2 = TakeOrder(screen, category, product, omar, out tickets2);
+                Assert.True(shown.IsDisposed);
                 var orders = Query("SELECT o.order_id, o.order_type, o.customer_ID, o.delevery_Service, o.final_temp, o.total_amount, o.aleuhda_id, d.send_status " +
                     "FROM orders o JOIN Delevery d ON d.order_id = o.order_id WHERE o.code IN (@p0, @p1) ORDER BY o.order_id", code1, code2);
                 int order1 = Convert.ToInt32(orders.Rows[0][0]), order2 = Convert.ToInt32(orders.Rows[1][0]);
@@ -290,6 +298,18 @@ namespace Restaurants_System.Tests
                     .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0]) + " " + Convert.ToInt32(r[1]) + " " + r[2])));
                 Assert.Equal(new object[] { 40.0, aliId, shift, "استلام من طيار" },
                     Query("SELECT Bond_value, customer_ID, aleuhda_id, note FROM customer_cash_receive WHERE customer_ID IN (@p0, @p1)", aliId, omarId).Rows.Cast<System.Data.DataRow>().Single().ItemArray);
+
+                // The rider's cash window: the order received leaves the list, so a second click records nothing more.
+                Delevery_cash_frm rider_cash = new Delevery_cash_frm();
+                rider_cash.Show();
+                Choose(Ui.Get<ComboBox>(rider_cash, "Getdelevery_manCoboBox"), rider);
+                Tick(rider_cash, code2);
+                Ui.Click(rider_cash, "receive_from_man_But_Click");
+                Ui.Click(rider_cash, "receive_from_man_But_Click");
+                Assert.Empty(Ui.Get<DataGridView>(rider_cash, "DGV_assign_Delevery_man").Rows);
+                rider_cash.Dispose();
+                Assert.Equal(0.0, Scalar("SELECT Delevery_man_Balance FROM Delevery_man WHERE Delevery_man_ID = @p0", riderId));
+                Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM customer_cash_receive WHERE customer_ID = @p0", omarId));
             }
             finally { OrderScreens.CloseShift(opened); }
         }

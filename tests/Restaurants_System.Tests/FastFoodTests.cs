@@ -83,7 +83,9 @@ namespace Restaurants_System.Tests
             Press("flowLayoutPanel2", Name(prodA), "prod_Button_click");
             Press("flowLayoutPanel2", Name(prodA), "prod_Button_click");
             Press("flowLayoutPanel2", Name(prodB), "prod_Button_click");
+            Control shown = Ui.Get<FlowLayoutPanel>(screen, "flowLayoutPanel2").Controls[0];
             Press("flowLayoutPanel1", cat2, "Button_Clicked_Prod_Button");
+            Assert.True(shown.IsDisposed);
             Ui.Get<AbTextBox>(screen, "Search_Prod_By_name").Texts = nameC.Substring(0, 8);
             Assert.Single(Ui.Get<FlowLayoutPanel>(screen, "flowLayoutPanel2").Controls);
             Press("flowLayoutPanel2", nameC, "prod_Button_click");
@@ -126,6 +128,33 @@ namespace Restaurants_System.Tests
             Assert.Equal(0.0, Convert.ToDouble(order["tax_totle"]));
             Assert.Equal(20.0, Convert.ToDouble(order["total_amount"]));
             Assert.DoesNotContain("Fast_food_Invoice", printed);
+        }
+
+        /// <summary>Types the text into the box one key at a time, as its key handlers see it.</summary>
+        private void Type(string box, string text)
+        {
+            foreach (char key in text)
+            {
+                KeyPressEventArgs press = new KeyPressEventArgs(key);
+                Ui.Click(screen, box + "_KeyPress", press);
+                if (!press.Handled)
+                    Ui.Get<AbTextBox>(screen, box).Texts += key;
+                Ui.Click(screen, box + "_KeyUp", new KeyEventArgs(Keys.None));
+            }
+        }
+
+        [Fact]
+        public void The_paid_and_discount_boxes_take_one_decimal_separator_after_a_digit()
+        {
+            Press("flowLayoutPanel1", cat1, "Button_Clicked_Prod_Button");
+            Press("flowLayoutPanel2", Name(prodA), "prod_Button_click");
+            Ui.Get<RadioButton>(screen, "Discount_cash_Chek").Checked = true;
+            Ui.Get<AbTextBox>(screen, "Discount_BUT").Texts = "";
+            Type("Discount_BUT", "2..");
+            Assert.Equal("2.|18", Ui.Get<AbTextBox>(screen, "Discount_BUT").Texts + "|" + Ui.Get<Label>(screen, "total_final_lbl").Text);
+            Type("paidTxt", ".30..5");
+            Assert.Equal("30.5", Ui.Get<AbTextBox>(screen, "paidTxt").Texts);
+            Assert.Equal("12.5", Ui.Get<AbTextBox>(screen, "RaminingTxt").Texts);
         }
 
         [Fact]

@@ -1,4 +1,6 @@
 using Restaurants_System.Ab_Control;
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,11 +20,15 @@ namespace Restaurants_System.Tests
         }
 
         [Fact]
-        public void Connect_saves_the_connection_settings_and_shows_them_again()
+        public void Connect_opens_with_the_sites_code_and_saves_the_connection_settings_without_the_plain_password()
         {
+            Properties.Settings.Default["Connect_code"] = "2468";
             Connect connect = new Connect();
             connect.Show();
             Ui.Get<AbTextBox>(connect, "Check_pass").Texts = "15764";
+            Ui.Click(connect, "Check_Btu_Click");
+            Assert.False(Ui.Get<Panel>(connect, "Menu_side_Panel").Visible);
+            Ui.Get<AbTextBox>(connect, "Check_pass").Texts = "2468";
             Ui.Click(connect, "Check_Btu_Click");
             Assert.True(Ui.Get<Panel>(connect, "Menu_side_Panel").Visible);
             Ui.Get<AbTextBox>(connect, "Server_Txt").Texts = "10.9.8.7";
@@ -30,6 +36,10 @@ namespace Restaurants_System.Tests
             Ui.Get<AbTextBox>(connect, "ID_txt").Texts = "someone";
             Ui.Get<AbTextBox>(connect, "PassTxt").Texts = "secret";
             Assert.Equal(new[] { "Saved" }, Ui.Messages(() => Ui.Click(connect, "saveBut_Click")));
+            string file = new DirectoryInfo(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData))
+                .GetFiles("user.config", SearchOption.AllDirectories).OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
+            Assert.Contains("10.9.8.7", File.ReadAllText(file));
+            Assert.DoesNotContain("secret", File.ReadAllText(file));
 
             Properties.Settings.Default.Reload();
             Connect again = new Connect();

@@ -207,6 +207,18 @@ namespace Restaurants_System.Tests
         }
 
         [Fact]
+        public void A_return_line_edited_to_a_positive_quantity_goes_back_to_minus_one()
+        {
+            Return_order_Frm frm = new Return_order_Frm { Invoice_id = Takeaway(Day(), tea) };
+            Host(frm);
+            Press(frm, tea);
+            DataGridView grid = Ui.Get<DataGridView>(frm, "DGV_Res_Lonuge");
+            grid.Rows[0].Cells["QuntiyTxt"].Value = "2";
+            Assert.Equal("-1|-10.00", grid.Rows[0].Cells["QuntiyTxt"].Value + "|" + grid.Rows[0].Cells["TotleAmount"].Value);
+            frm.Close();
+        }
+
+        [Fact]
         public void An_empty_return_is_refused()
         {
             int order = Takeaway(Day(), tea);

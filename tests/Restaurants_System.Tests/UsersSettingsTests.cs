@@ -17,7 +17,8 @@ namespace Restaurants_System.Tests
     {
         public void Dispose()
         {
-            Query("UPDATE Tax SET tax_value = 0");
+            Query("DELETE FROM Tax");
+            Query("INSERT INTO Tax (Tax_id, tax_value) VALUES (1, 0), (2, 0)");
             Properties.Settings.Default.Reset();
         }
 
@@ -92,6 +93,28 @@ namespace Restaurants_System.Tests
             Assert.Equal(7.0, Convert.ToDouble(order["tax_totle"]));
             Assert.Equal(57.0, Convert.ToDouble(order["total_amount"]));
             Assert.Contains("PRINT Restaurants_System.Crystal.Fast_food_Invoice @order_id=" + order["order_id"] + " printer=" + printer, printed.ToString());
+        }
+
+        [Fact]
+        public void With_no_rates_stored_the_tax_is_added_before_the_service_and_each_saves_again()
+        {
+            Query("DELETE FROM Tax");
+            manage_setting settings = Show(new manage_setting());
+            tax_setting tax = settings.tax_setting;
+            Func<string, string, string, string[]> save = (box, text, handler) =>
+            {
+                Ui.Get<AbTextBox>(tax, box).Texts = text;
+                return Ui.Messages(() => Ui.Click(tax, handler)).ToArray();
+            };
+            Assert.Equal(new[] { "يجب ادخال قيمة الضريبة بالارقام" }, save("tax_value", "abc", "save_tax_btu_Click"));
+            Assert.Equal(new[] { "يجب ادخال قيمة الخدمة بالارقام" }, save("service_txt", "", "Save_service_but_Click"));
+            Assert.Equal(new[] { "يجب اضافة الضريبة اولا" }, save("service_txt", "12", "Save_service_but_Click"));
+            Assert.Equal(new[] { "تم اضافة الضريبة بنجاح" }, save("tax_value", "14", "save_tax_btu_Click"));
+            Assert.Equal(new[] { "تم تعديل الضريبة بنجاح" }, save("tax_value", "15", "save_tax_btu_Click"));
+            Assert.Equal(new[] { "تم اضافة الخدمة بنجاح" }, save("service_txt", "12", "Save_service_but_Click"));
+            Assert.Equal(new[] { "تم تعديل الخدمة بنجاح" }, save("service_txt", "10", "Save_service_but_Click"));
+            Assert.Equal("15.00 10.00", string.Join(" ", Query("SELECT tax_value FROM Tax ORDER BY Tax_id").Rows.Cast<DataRow>().Select(r => r[0])));
+            settings.FindForm().Close();
         }
 
         /// <summary>Clicks the button of the panel whose caption starts with the text.</summary>
