@@ -14,8 +14,8 @@ namespace Restaurants_System.BL
     {
 
         /// <summary>
-        /// Close runs only when ExcuteCommend returns normally; if the procedure throws, the method
-        /// exits before Close and leaves that connection to the exception path.
+        /// If the procedure throws, ExcuteCommend closes the connection before the error reaches
+        /// the caller.
         /// </summary>
         public void Add_Master_AC(string name, string note) {
             Data_Connection_SQL DCS = new Data_Connection_SQL();

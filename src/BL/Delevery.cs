@@ -249,10 +249,7 @@ namespace Restaurants_System.BL
 
 
 
-        /// <summary>
-        /// The method name ends in Manc, but the procedure it runs is Update_Delevery_Man.
-        /// </summary>
-        public void Update_Delevery_Manc(int Delevery_man_ID, string Name,string  phone , string email,string address ,float Delevery_man_Balance)
+        public void Update_Delevery_Man(int Delevery_man_ID, string Name,string  phone , string email,string address ,float Delevery_man_Balance)
         {
             Data_Connection_SQL data_connection = new Data_Connection_SQL();
             data_connection.Open();

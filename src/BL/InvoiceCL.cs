@@ -11,7 +11,7 @@ namespace Restaurants_System.BL
     /// </summary>
     class InvoiceCL
     {
-        public DataTable get_paymentYype()
+        public DataTable get_paymentType()
         {
             Data_Connection_SQL DA = new Data_Connection_SQL();
             DA.Open();

@@ -62,16 +62,16 @@ namespace Restaurants_System.BL
         }
 
         /// <summary>
-        /// Despite the method and parameter names, the value is an integer key sent as Int, not a
+        /// Despite the method name, the value is the integer category key sent as Int, not a
         /// category name.
         /// </summary>
-        public DataTable Get_product_By_Cat_name(int name)
+        public DataTable Get_product_By_Cat_name(int Category_id)
         {
             Restaurants_System.DAL.Data_Connection_SQL dcs = new Restaurants_System.DAL.Data_Connection_SQL();
             dcs.Open();
             SqlParameter[] parma = new SqlParameter[1];
             parma[0] = new SqlParameter("@name", SqlDbType.Int);
-            parma[0].Value = name;
+            parma[0].Value = Category_id;
             DataTable temp = new DataTable();
             temp = dcs.SelectData("Get_product_By_Cat_name", parma);
             dcs.Close();
@@ -82,13 +82,13 @@ namespace Restaurants_System.BL
         /// <summary>
         /// Filters by the integer category key and a product name of up to 300 characters.
         /// </summary>
-        public DataTable Get_product_By_Cat_name_and_prod_name(int name, string prod_name)
+        public DataTable Get_product_By_Cat_name_and_prod_name(int Category_id, string prod_name)
         {
             Restaurants_System.DAL.Data_Connection_SQL dcs = new Restaurants_System.DAL.Data_Connection_SQL();
             dcs.Open();
             SqlParameter[] parma = new SqlParameter[2];
             parma[0] = new SqlParameter("@name", SqlDbType.Int);
-            parma[0].Value = name;
+            parma[0].Value = Category_id;
             parma[1] = new SqlParameter("@prod_name", SqlDbType.NVarChar, 300);
             parma[1].Value = prod_name;
 

@@ -105,7 +105,7 @@ namespace Restaurants_System.Delevery_man
             else
             {
                 // The balance in the box replaces the stored one.
-                Delevery_Man.Update_Delevery_Manc(Convert.ToInt32(Delevery_man_NO_txt.Texts), NameTxt.Texts, PhoneTxt.Texts, EmailTxt.Texts, AddressTxt.Texts, float.Parse(BalanceTxt.Texts));
+                Delevery_Man.Update_Delevery_Man(Convert.ToInt32(Delevery_man_NO_txt.Texts), NameTxt.Texts, PhoneTxt.Texts, EmailTxt.Texts, AddressTxt.Texts, float.Parse(BalanceTxt.Texts));
                 clear_date();
                 load_date();
                 MessageBox.Show("تم التعديل بنجاح", "التعديل", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -30,7 +30,7 @@ namespace Restaurants_System.Manage_orders
             InitializeComponent();
             // The payment list comes from the invoice data. The first entry is selected by default
             // and again on every reset.
-            PaymentCBX.DataSource = invoice.get_paymentYype();
+            PaymentCBX.DataSource = invoice.get_paymentType();
             PaymentCBX.DisplayMember = "name";
             PaymentCBX.ValueMember = "payment_id";
             PaymentCBX.SelectedIndex = 0;

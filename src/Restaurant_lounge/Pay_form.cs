@@ -17,7 +17,7 @@ namespace Restaurants_System.Restaurant_lounge
         public Pay_form()
         {
             InitializeComponent();
-            PaymentCBX.DataSource = invoice.get_paymentYype();
+            PaymentCBX.DataSource = invoice.get_paymentType();
             PaymentCBX.DisplayMember = "name";
             PaymentCBX.ValueMember = "payment_id";
             PaymentCBX.SelectedIndex = 0;

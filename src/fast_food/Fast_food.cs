@@ -43,7 +43,7 @@ namespace Restaurants_System.fast_food
             InitializeComponent();
             // The payment types must return at least one row, because setting SelectedIndex to 0
             // on an empty list throws.
-            PaymentCBX.DataSource = invoice.get_paymentYype();
+            PaymentCBX.DataSource = invoice.get_paymentType();
             PaymentCBX.DisplayMember = "name";
             PaymentCBX.ValueMember = "payment_id";
             PaymentCBX.SelectedIndex = 0;
