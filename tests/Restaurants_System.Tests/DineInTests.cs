@@ -52,7 +52,7 @@ namespace Restaurants_System.Tests
             throw new Exception(value + " is not in " + grid);
         }
 
-        // ------------------------------------------------------------ issue 10: waiters, tables
+        // ------------------------------------------------------------ waiters, tables
 
         [Fact]
         public void Waiters_are_added_searched_edited_and_deleted()
@@ -174,7 +174,7 @@ namespace Restaurants_System.Tests
             Assert.Equal(1L, Scalar("SELECT COUNT(*) FROM `tables` WHERE table_Name = 'T1' AND tables_Sections_id = @p0", hallId));
         }
 
-        // ------------------------------------------------------------ issue 11: dine-in orders
+        // ------------------------------------------------------------ dine-in orders
 
         /// <summary>A section with two tables, a waiter and four products of a kitchen department.</summary>
         private class Hall
