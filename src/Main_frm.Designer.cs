@@ -24,7 +24,7 @@ namespace Restaurants_System
             this.button9 = new System.Windows.Forms.Button();
             this.RPT_Sales_But = new System.Windows.Forms.Button();
             this.Save_Money_RPT = new System.Windows.Forms.Button();
-            this.Repoet_Aleuhdaِ_But = new System.Windows.Forms.Button();
+            this.RPT_Aleuhda_But = new System.Windows.Forms.Button();
             this.Report_But = new FontAwesome.Sharp.IconButton();
             this.panelAccMenu = new System.Windows.Forms.Panel();
             this.productBtu = new System.Windows.Forms.Button();
@@ -147,7 +147,7 @@ namespace Restaurants_System
             this.panelReportMenu.Controls.Add(this.button9);
             this.panelReportMenu.Controls.Add(this.RPT_Sales_But);
             this.panelReportMenu.Controls.Add(this.Save_Money_RPT);
-            this.panelReportMenu.Controls.Add(this.Repoet_Aleuhdaِ_But);
+            this.panelReportMenu.Controls.Add(this.RPT_Aleuhda_But);
             this.panelReportMenu.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelReportMenu.Location = new System.Drawing.Point(0, 835);
             this.panelReportMenu.Name = "panelReportMenu";
@@ -201,20 +201,20 @@ namespace Restaurants_System
             this.Save_Money_RPT.UseVisualStyleBackColor = true;
             this.Save_Money_RPT.Click += new System.EventHandler(this.Save_Money_RPT_Click);
             // 
-            // Repoet_Aleuhdaِ_But
+            // RPT_Aleuhda_But
             // 
-            this.Repoet_Aleuhdaِ_But.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Repoet_Aleuhdaِ_But.FlatAppearance.BorderSize = 0;
-            this.Repoet_Aleuhdaِ_But.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Repoet_Aleuhdaِ_But.Location = new System.Drawing.Point(0, 0);
-            this.Repoet_Aleuhdaِ_But.Name = "Repoet_Aleuhdaِ_But";
-            this.Repoet_Aleuhdaِ_But.Padding = new System.Windows.Forms.Padding(0, 0, 40, 0);
-            this.Repoet_Aleuhdaِ_But.Size = new System.Drawing.Size(199, 35);
-            this.Repoet_Aleuhdaِ_But.TabIndex = 0;
-            this.Repoet_Aleuhdaِ_But.Text = "تقارير العهدة";
-            this.Repoet_Aleuhdaِ_But.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.Repoet_Aleuhdaِ_But.UseVisualStyleBackColor = true;
-            this.Repoet_Aleuhdaِ_But.Click += new System.EventHandler(this.Repoet_Aleuhdaِ_But_Click);
+            this.RPT_Aleuhda_But.Dock = System.Windows.Forms.DockStyle.Top;
+            this.RPT_Aleuhda_But.FlatAppearance.BorderSize = 0;
+            this.RPT_Aleuhda_But.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.RPT_Aleuhda_But.Location = new System.Drawing.Point(0, 0);
+            this.RPT_Aleuhda_But.Name = "RPT_Aleuhda_But";
+            this.RPT_Aleuhda_But.Padding = new System.Windows.Forms.Padding(0, 0, 40, 0);
+            this.RPT_Aleuhda_But.Size = new System.Drawing.Size(199, 35);
+            this.RPT_Aleuhda_But.TabIndex = 0;
+            this.RPT_Aleuhda_But.Text = "تقارير العهدة";
+            this.RPT_Aleuhda_But.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.RPT_Aleuhda_But.UseVisualStyleBackColor = true;
+            this.RPT_Aleuhda_But.Click += new System.EventHandler(this.RPT_Aleuhda_But_Click);
             // 
             // Report_But
             // 
@@ -804,7 +804,7 @@ namespace Restaurants_System
         private System.Windows.Forms.Button button9;
         private System.Windows.Forms.Button RPT_Sales_But;
         private System.Windows.Forms.Button Save_Money_RPT;
-        private System.Windows.Forms.Button Repoet_Aleuhdaِ_But;
+        private System.Windows.Forms.Button RPT_Aleuhda_But;
         public FontAwesome.Sharp.IconButton Report_But;
         private System.Windows.Forms.Panel panelAccMenu;
         private System.Windows.Forms.Button productBtu;

@@ -280,7 +280,7 @@ namespace Restaurants_System
             MainControlClass.ShowControl(Search_orders, contant);
         }
 
-        private void Repoet_Aleuhdaِ_But_Click(object sender, EventArgs e)
+        private void RPT_Aleuhda_But_Click(object sender, EventArgs e)
         {
             RPT.RPT_Aleuhda_summery RPT_Aleuhda_Summery = new RPT.RPT_Aleuhda_summery();
             MainControlClass.ShowControl(RPT_Aleuhda_Summery, contant);
