@@ -40,7 +40,7 @@ namespace Restaurants_System.Delevery
         /// Holds the selected category's ID as text, taken from the category button's Tag. An empty
         /// value means no category has been picked yet, and the name search then does nothing.
         /// </summary>
-        string Cat_name = "";
+        string Cat_id = "";
         public Delevery_frm()
         {
             InitializeComponent();
@@ -169,9 +169,9 @@ namespace Restaurants_System.Delevery
         private void Button_Clicked_Prod_Button(Object sender, EventArgs e)
         {
             DataTable tb = new DataTable();
-            // The Tag holds the category ID, not its name, despite the field name Cat_name.
+            // The Tag holds the category ID, not its name.
             string J = (sender as AbButton).Tag.ToString();
-            Cat_name = J;
+            Cat_id = J;
             tb = get_product.Get_product_By_Cat_name(Convert.ToInt32(J));
 
             // Clears and disposes the previous category's products before listing the new ones.
@@ -193,7 +193,7 @@ namespace Restaurants_System.Delevery
         {
             DataTable tb = new DataTable();
             string J = (sender as AbButton).Tag.ToString();
-            Cat_name = J;
+            Cat_id = J;
             tb = get_product.Get_product_By_Cat_name(Convert.ToInt32(J));
 
             MainControlClass.Clear_Controls(flowLayoutPanel2);
@@ -555,8 +555,7 @@ namespace Restaurants_System.Delevery
                 }
                 else
                 {
-                    int rowIndex = e.RowIndex;
-                    DGV_Res_Lonuge.Rows.RemoveAt(rowIndex);
+                    DGV_Res_Lonuge.Rows.RemoveAt(e.RowIndex);
                 }
             }
 
@@ -570,11 +569,11 @@ namespace Restaurants_System.Delevery
         float Get_tax_value()
         {
             float tax_v;
-            DataTable people = new DataTable();
-            people = Setting_CL.Get_tax_info();
-            if (people.Rows.Count > 0)
+            DataTable tb = new DataTable();
+            tb = Setting_CL.Get_tax_info();
+            if (tb.Rows.Count > 0)
             {
-                tax_v = float.Parse(people.Rows[0]["tax_value"].ToString());
+                tax_v = float.Parse(tb.Rows[0]["tax_value"].ToString());
             }
             else
                 tax_v = 0;
@@ -600,18 +599,17 @@ namespace Restaurants_System.Delevery
 
             // Rows with an empty line total are skipped so that the sum never parses an empty
             // string.
-            string tax = string.Format("{0:0.00}", DGV_Res_Lonuge.Rows.Cast<DataGridViewRow>()
+            string sub = string.Format("{0:0.00}", DGV_Res_Lonuge.Rows.Cast<DataGridViewRow>()
                 .Where(row => row.Cells["TotleAmount"].FormattedValue.ToString() != string.Empty)
                 .Sum(row => Convert.ToDouble(row.Cells["TotleAmount"].FormattedValue)));
-            sub_totle_txt.Texts = tax.ToString();
-            tax_value_txt.Texts = ((float.Parse(tax.ToString())) * (tax_val / 100)).ToString();
+            sub_totle_txt.Texts = sub;
+            tax_value_txt.Texts = ((float.Parse(sub)) * (tax_val / 100)).ToString();
 
-            float total_included = float.Parse(tax_value_txt.Texts) + float.Parse(sub_totle_txt.Texts);
             if (percentage_DiscountChek.Checked)
             {
                 // A percentage discount is taken from the pre-tax subtotal, not from the amount
                 // including tax.
-                DEscount = (float.Parse(tax.ToString()) * (float.Parse(Discount_BUT.Texts) / 100));
+                DEscount = (float.Parse(sub) * (float.Parse(Discount_BUT.Texts) / 100));
             }
             // The two discount options are radio buttons, so at most one is checked. A cash
             // discount is used as a flat amount.
@@ -645,7 +643,7 @@ namespace Restaurants_System.Delevery
             Get_CusCoboBox.DisplayMember = "Name";
             Get_CusCoboBox.ValueMember = "customer_ID";
 
-            if (Convert.ToInt32(Program.Customer_ID) != 0)
+            if (Program.Customer_ID != 0)
             {
                 Delevery_serviceTxt.Texts = Program.Area_price.ToString();
                 // Column 1 of the customer lookup row supplies the text shown in the box.
@@ -685,9 +683,8 @@ namespace Restaurants_System.Delevery
                 float total;
                 string note;
                 float delevery_serv_1;
-                float ramining;
-                float dsicount_v;
-                int subTotle;
+                float discount_v;
+                int No_of_items;
 
                 // Writes one record per grid line. Order-level values (order number, total, note,
                 // fee, discount, customer, subtotal and tax) are repeated on every line's call.
@@ -704,25 +701,21 @@ namespace Restaurants_System.Delevery
                     note = (noteTxt.Texts == null) ? "No note" : noteTxt.Texts;
 
                     // This carries the number of lines in the order, not a money amount.
-                    subTotle = DGV_Res_Lonuge.Rows.Count;
+                    No_of_items = DGV_Res_Lonuge.Rows.Count;
                     if (Delevery_serviceTxt.Texts == string.Empty)
                         delevery_serv_1 = 0;
                     else
                         delevery_serv_1 = float.Parse(Delevery_serviceTxt.Texts);
-                    if (RaminingTxt.Texts == string.Empty)
-                        ramining = 0;
-                    else
-                        ramining = float.Parse(RaminingTxt.Texts);
                     if (Discount_BUT.Texts == string.Empty)
-                        dsicount_v = 0;
+                        discount_v = 0;
                     else
-                        dsicount_v = float.Parse(Discount_BUT.Texts);
+                        discount_v = float.Parse(Discount_BUT.Texts);
 
                     // The tax rate is read again from settings here, while the tax amount comes
                     // from the screen as last calculated.
                     invoice.ADD_order_order_details_Delevery(product_id, qnty, sale_price, amount, Discount_Percentage, totle_amount, order_num, Date_of_Sale,
-                        note, total, delevery_serv_1, dsicount_v, Program.admin_id,
-                        subTotle, Convert.ToInt32(Get_CusCoboBox.SelectedValue), float.Parse(sub_totle_txt.Texts), Get_tax_value(), float.Parse(tax_value_txt.Texts));
+                        note, total, delevery_serv_1, discount_v, Program.admin_id,
+                        No_of_items, Convert.ToInt32(Get_CusCoboBox.SelectedValue), float.Parse(sub_totle_txt.Texts), Get_tax_value(), float.Parse(tax_value_txt.Texts));
 
                 }
                 DataTable tb1 = new DataTable();
@@ -744,14 +737,12 @@ namespace Restaurants_System.Delevery
                     Res2.DataSourceConnections[0].SetConnection(Properties.Settings.Default.server, Properties.Settings.Default.Database, Properties.Settings.Default.ID, Properties.Settings.Default.password);
                     Res2.SetParameterValue("@order_id", Convert.ToInt32(tb1.Rows[0][0]));
                     Res2.SetParameterValue("@Dep_id", Convert.ToInt32(tb2.Rows[i][0]));
-                    PageSetupDialog pageSetup = new PageSetupDialog();
                     PageMargins margins;
                     margins.rightMargin = 550;
                     margins.leftMargin = 0;
                     margins.topMargin = 100;
                     margins.bottomMargin = 350;
                     Res2.PrintOptions.ApplyPageMargins(margins);
-                    PrintDocument pd = new PrintDocument();
                     Res2.PrintOptions.PrinterName = tb2.Rows[i][2].ToString();
                     Res2.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
                     // One copy is printed, collated, covering all pages (0, 0).
@@ -834,13 +825,13 @@ namespace Restaurants_System.Delevery
         void Load_Prod_By_Text_search_Panel()
         {
             DataTable tb = new DataTable();
-            if (Cat_name == string.Empty)
+            if (Cat_id == string.Empty)
             {
 
             }
             else
             {
-                tb = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name), Search_Prod_By_name.Texts);
+                tb = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_id), Search_Prod_By_name.Texts);
 
                 MainControlClass.Clear_Controls(flowLayoutPanel2);
                 for (int i = 0; i < tb.Rows.Count; i++)
@@ -899,13 +890,13 @@ namespace Restaurants_System.Delevery
         void Load_Prod_By_Text_search_Button()
         {
             DataTable tb = new DataTable();
-            if (Cat_name == string.Empty)
+            if (Cat_id == string.Empty)
             {
 
             }
             else
             {
-                tb = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name), Search_Prod_By_name.Texts);
+                tb = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_id), Search_Prod_By_name.Texts);
 
                 MainControlClass.Clear_Controls(flowLayoutPanel2);
                 for (int i = 0; i < tb.Rows.Count; i++)

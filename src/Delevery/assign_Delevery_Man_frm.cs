@@ -166,7 +166,6 @@ namespace Restaurants_System.Delevery
                     // The report is filtered by the hidden order_id column, while the assignment
                     // above uses delevery_id.
                     rpt.SetParameterValue("@order_id", Convert.ToInt32(this.DGV_assign_Delevery_man.Rows[i].Cells["order_id"].Value));
-                    PageSetupDialog page = new PageSetupDialog();
                     PageMargins pn = new PageMargins();
                     pn.rightMargin = 550;
                     pn.leftMargin = 0;
@@ -175,7 +174,6 @@ namespace Restaurants_System.Delevery
 
                     // These margins set the printed area of the invoice.
                     rpt.PrintOptions.ApplyPageMargins(pn); //هما الاوامر اللي بتخلي القوام الي انا عوزة اطبعة
-                    PrintDocument print = new PrintDocument();
 
 
                     rpt.PrintOptions.PrinterName = Properties.Settings.Default.printer_name;

@@ -19,7 +19,7 @@ namespace Restaurants_System.Manage_orders
         Login_CL login = new Login_CL();
         float total_Discount = 0;
         DataTable tbl_Res_lounge = new DataTable();
-        string Cat_name = "";
+        string Cat_id = "";
         /// <summary>
         /// The order being returned; Search_orders sets it before showing the form.
         /// </summary>
@@ -208,8 +208,7 @@ namespace Restaurants_System.Manage_orders
         {
             DataTable dt = new DataTable();           
             string IDD = (sender as AbButton).Tag.ToString();
-            // Despite its name, Cat_name stores the category id taken from the button's Tag.
-            Cat_name= IDD;
+            Cat_id= IDD;
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(IDD));
             // Clears the previous category's products so that only one category is shown at a
             // time.
@@ -514,19 +513,19 @@ namespace Restaurants_System.Manage_orders
             {
                 if (double.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) < 0)
                 {
-                    double QunTxt = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value);
-                    double SalePriceTxt_ = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value);
+                    double quantity = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value);
+                    double sale_price = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value);
                     // The line amount keeps the negative sign of the quantity. For example, -2 ×
                     // 15.50 gives -31.00.
-                    DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value = (QunTxt * SalePriceTxt_).ToString("0.00");
+                    DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value = (quantity * sale_price).ToString("0.00");
                     double amount = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value);
-                    double disnt = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["DiscountTXt"].Value);
+                    double discount = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["DiscountTXt"].Value);
                     if (DGV_Res_Lonuge.Rows[i].Cells["DiscountTXt"].Value == (object)"0")
                     {
                         DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value = (amount).ToString("0.00");
                     }
                     else
-                        DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value = ((amount) - ((amount) * (disnt)) / 100).ToString("0.00");
+                        DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value = ((amount) - ((amount) * (discount)) / 100).ToString("0.00");
 
                 }
                 else
@@ -577,10 +576,9 @@ namespace Restaurants_System.Manage_orders
                 }
                 else // Delete Row
                 {
-                    int index = e.RowIndex;
                     // Removing the row drops it from the bound table, so it no longer counts as a
                     // duplicate on the next pick.
-                    DGV_Res_Lonuge.Rows.RemoveAt(index);
+                    DGV_Res_Lonuge.Rows.RemoveAt(e.RowIndex);
                 }
             }
            

@@ -25,7 +25,7 @@ namespace Restaurants_System.Restaurant_lounge
         private readonly tables_CL tables = new tables_CL();
         private readonly Witer_CL Witer = new Witer_CL();
         private DataTable tbl_Res_lounge = new DataTable();
-        private string Cat_name = "";
+        private string Cat_id = "";
         /// <summary>The shown section, the chosen table and its open order (0: a new order).</summary>
         private int section_id;
         private int table_id;
@@ -84,13 +84,13 @@ namespace Restaurants_System.Restaurant_lounge
 
         private AbButton add_Button(string name, string id)
         {
-            var Prod_Button = new AbButton();
-            Prod_Button.Text = name;
-            Prod_Button.Name = name;
-            Prod_Button.Tag = id;
-            Prod_Button.BackColor = Color.FromArgb(15, 116, 143);
-            Prod_Button.Size = new Size(125, 50);
-            return Prod_Button;
+            var button = new AbButton();
+            button.Text = name;
+            button.Name = name;
+            button.Tag = id;
+            button.BackColor = Color.FromArgb(15, 116, 143);
+            button.Size = new Size(125, 50);
+            return button;
         }
 
         private Button add_Button_normal(string name, string id, string price)
@@ -228,7 +228,7 @@ namespace Restaurants_System.Restaurant_lounge
         private void Button_Clicked_Prod_Button(object sender, EventArgs e)
         {
             var x = (sender as AbButton).Tag.ToString();
-            Cat_name = x;
+            Cat_id = x;
             Load_products(get_product.Get_product_By_Cat_name(Convert.ToInt32(x)));
         }
 
@@ -246,9 +246,9 @@ namespace Restaurants_System.Restaurant_lounge
 
         private void Search_Prod_By_name__TextChanged(object sender, EventArgs e)
         {
-            if (Cat_name == string.Empty)
+            if (Cat_id == string.Empty)
                 return;
-            Load_products(get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name),
+            Load_products(get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_id),
                 Search_Prod_By_name.Texts));
         }
 
@@ -268,9 +268,9 @@ namespace Restaurants_System.Restaurant_lounge
                 MessageBox.Show("يجب اختيار الطاولة", "تنبية", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            var x1 = Convert.ToInt32((sender as Button).Tag);
+            var pid = Convert.ToInt32((sender as Button).Tag);
             for (var i = 0; i < DGV_Res_Lonuge.Rows.Count; i++)
-                if (Convert.ToInt32(DGV_Res_Lonuge.Rows[i].Cells["Product_ID"].Value.ToString()) == x1)
+                if (Convert.ToInt32(DGV_Res_Lonuge.Rows[i].Cells["Product_ID"].Value.ToString()) == pid)
                 {
                     var x = float.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString());
                     DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value = x + 1;
@@ -278,11 +278,11 @@ namespace Restaurants_System.Restaurant_lounge
                 }
 
             // Search_ProductBY_ID: 0 is the name, 1 the discount percentage, 2 the selling price.
-            var product = get_product.Search_ProductBY_ID(x1);
+            var product = get_product.Search_ProductBY_ID(pid);
             if (product.Rows.Count == 0)
                 return;
             var row = tbl_Res_lounge.NewRow();
-            row["Product_ID"] = x1;
+            row["Product_ID"] = pid;
             row["Name"] = product.Rows[0][0];
             row["selling_price"] = product.Rows[0][2];
             row["Quantity"] = "1";
@@ -308,11 +308,11 @@ namespace Restaurants_System.Restaurant_lounge
                 if (double.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) > 0)
                 {
                     var Quntiy = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value);
-                    var Saeg_price = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value);
-                    DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value = (Quntiy * Saeg_price).ToString("0.00");
-                    var amoun = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value);
+                    var Sale_price = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value);
+                    DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value = (Quntiy * Sale_price).ToString("0.00");
+                    var amount = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value);
                     var Discount = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["DiscountTXt"].Value);
-                    DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value = (amoun - (amoun * Discount / 100)).ToString("0.00");
+                    DGV_Res_Lonuge.Rows[i].Cells["TotleAmount"].Value = (amount - (amount * Discount / 100)).ToString("0.00");
                     order_summery();
                 }
                 else

@@ -37,19 +37,16 @@ namespace Restaurants_System.Restaurant_lounge
 
         private void Split_to_new_invoice_But_Click(object sender, EventArgs e)
         {
-            float linhetotal = 0;
+            float sub_total = 0;
             DateTime now = DateTime.Now;
             int _ProductID;
             int table_order_id = 0;
-            float _SalePrice, _GetTotle, _discount, _after_discount, _Amount;
+            float _SalePrice, _GetTotle, _discount, _Amount;
             // One invoice code is shared by every row moved in this click, which groups them into
             // a single new bill.
             string _invoicecode = MainControlClass.Get_order_num();
-            float _TVAPercentage, _Cartaxprecent;
-            string split_invoice_code;
             float _tax_value, _service_value;
-            int _quantity_perches_by_KG;
-            int _is_avilable_amount = 0;
+            int _payment_id;
             float _quantity;
             bool any_checkBox_is_checked = false;
 
@@ -78,7 +75,7 @@ namespace Restaurants_System.Restaurant_lounge
                         _Amount = float.Parse(DGV_Split_order.Rows[i].Cells["AmountTxt"].Value.ToString());
                         _discount = float.Parse(DGV_Split_order.Rows[i].Cells["DiscountTXt"].Value.ToString());
                         _GetTotle = float.Parse(DGV_Split_order.Rows[i].Cells["TotleAmount"].Value.ToString());
-                        _quantity_perches_by_KG = 1;
+                        _payment_id = 1;
 
 
                         DataTable dt=new DataTable();
@@ -95,11 +92,11 @@ namespace Restaurants_System.Restaurant_lounge
                         // The running subtotal is passed with each row, so every saved row carries
                         // the sum of all selected rows up to and including itself, not just its
                         // own total.
-                        linhetotal = linhetotal + _GetTotle;
+                        sub_total = sub_total + _GetTotle;
                         InvoiceCL.ADD_order_order_details_To_split_invoice(_ProductID, _quantity, _SalePrice, _discount, _Amount,
                                                                     _GetTotle, _invoicecode, now, "", Program.admin_id, 1, "closed",
-                                                                    Convert.ToInt32(Tabel_id_txt.Texts), linhetotal, Convert.ToInt32(Witer_id_txt.Texts),
-                                                                    _quantity_perches_by_KG,table_order_id);
+                                                                    Convert.ToInt32(Tabel_id_txt.Texts), sub_total, Convert.ToInt32(Witer_id_txt.Texts),
+                                                                    _payment_id,table_order_id);
                     }
                 }
                 #region get tax value & service
@@ -123,13 +120,13 @@ namespace Restaurants_System.Restaurant_lounge
 
                 #region transter data
                 // The pay form reads these static fields, so they must be set before it opens.
-                Program.lounge_Sub_total_amount = linhetotal;
+                Program.lounge_Sub_total_amount = sub_total;
                 // Tax and service are both percentages of the same subtotal and do not compound.
                 // For example, a subtotal of 200 with 14% tax and 12% service gives 28 + 24 + 200
                 // = 252.
-                Program.lounge_total_tax = linhetotal * (_tax_value / 100);
-                Program.lounge_total_Service = linhetotal * (_service_value / 100);
-                Program.lounge_total_amount = Program.lounge_total_tax + Program.lounge_total_Service + linhetotal;
+                Program.lounge_total_tax = sub_total * (_tax_value / 100);
+                Program.lounge_total_Service = sub_total * (_service_value / 100);
+                Program.lounge_total_amount = Program.lounge_total_tax + Program.lounge_total_Service + sub_total;
                 // The new bill's id is read back by its invoice code. This works only because the
                 // loop above has already saved at least one row under that code, which the check
                 // for a ticked row ensures.
@@ -190,9 +187,9 @@ namespace Restaurants_System.Restaurant_lounge
                 // Quantity_temp. A larger entry is put back to that amount.
                 if (float.Parse(DGV_Split_order.Rows[i].Cells["QuntiyTxt"].Value.ToString()) <= float.Parse(DGV_Split_order.Rows[i].Cells["Quantity_temp"].Value.ToString()))
                 {
-                    double QntityAmount = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["QuntiyTxt"].Value);
-                    double SllingPrice = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["SalePriceTxt"].Value);
-                    DGV_Split_order.Rows[i].Cells["AmountTxt"].Value = (QntityAmount * SllingPrice).ToString("0.00");
+                    double Quantity = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["QuntiyTxt"].Value);
+                    double SellingPrice = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["SalePriceTxt"].Value);
+                    DGV_Split_order.Rows[i].Cells["AmountTxt"].Value = (Quantity * SellingPrice).ToString("0.00");
                 }
                 else
                 {
@@ -200,9 +197,9 @@ namespace Restaurants_System.Restaurant_lounge
                     // first branch because the quantity is now within the limit, so it does not
                     // repeat forever.
                     DGV_Split_order.Rows[i].Cells["QuntiyTxt"].Value = DGV_Split_order.Rows[i].Cells["Quantity_temp"].Value;
-                    double QntityAmount = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["QuntiyTxt"].Value);
-                    double SallingPrice = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["SalePriceTxt"].Value);
-                    DGV_Split_order.Rows[i].Cells["AmountTxt"].Value = (QntityAmount * SallingPrice).ToString("0.00");
+                    double Quantity = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["QuntiyTxt"].Value);
+                    double SellingPrice = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["SalePriceTxt"].Value);
+                    DGV_Split_order.Rows[i].Cells["AmountTxt"].Value = (Quantity * SellingPrice).ToString("0.00");
                 }
                 double Amount = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["AmountTxt"].Value);
                 double Discount = Convert.ToDouble(DGV_Split_order.Rows[i].Cells["DiscountTXt"].Value);

@@ -31,7 +31,7 @@ namespace Restaurants_System.fast_food
         /// Holds the selected category's id as a string, not its name. An empty value means no
         /// category has been picked yet, and the search loaders return early on that.
         /// </summary>
-        private string Cat_name = "";
+        private string Cat_id = "";
 
         private Panel Min_panel;
         private Label label_name;
@@ -150,14 +150,14 @@ namespace Restaurants_System.fast_food
         /// </summary>
         private AbButton add_Button(string name, string id)
         {
-            var Prod_Button = new AbButton();
-            Prod_Button.Text = name;
-            Prod_Button.Name = name;
-            Prod_Button.Tag = id;
-            Prod_Button.BackColor = Color.FromArgb(15, 116, 143);
-            Prod_Button.Size = new Size(125, 70);
+            var Cat_Button = new AbButton();
+            Cat_Button.Text = name;
+            Cat_Button.Name = name;
+            Cat_Button.Tag = id;
+            Cat_Button.BackColor = Color.FromArgb(15, 116, 143);
+            Cat_Button.Size = new Size(125, 70);
 
-            return Prod_Button;
+            return Cat_Button;
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Restaurants_System.fast_food
         {
             var dt = new DataTable();
             var x = (sender as AbButton).Tag.ToString();
-            Cat_name = x;
+            Cat_id = x;
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(x));
             MainControlClass.Clear_Controls(flowLayoutPanel2);
 
@@ -236,7 +236,7 @@ namespace Restaurants_System.fast_food
         {
             var dt = new DataTable();
             var x = (sender as AbButton).Tag.ToString();
-            Cat_name = x;
+            Cat_id = x;
             dt = get_product.Get_product_By_Cat_name(Convert.ToInt32(x));
             MainControlClass.Clear_Controls(flowLayoutPanel2);
 
@@ -475,12 +475,12 @@ namespace Restaurants_System.fast_food
                 if (double.Parse(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value.ToString()) > 0)
                 {
                     var Quntiy = Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["QuntiyTxt"].Value);
-                    var Saeg_price =
+                    var Sale_price =
                         Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["SalePriceTxt"].Value);
                     // Values are stored as two-decimal strings because the bound columns hold
                     // text.
                     DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value =
-                        (Quntiy * Saeg_price).ToString("0.00");
+                        (Quntiy * Sale_price).ToString("0.00");
                     var amoun =
                         Convert.ToDouble(DGV_Res_Lonuge.Rows[i].Cells["AmountTxt"].Value);
                     var Discount =
@@ -538,8 +538,7 @@ namespace Restaurants_System.fast_food
                 }
                 else
                 {
-                    var rowindex = e.RowIndex;
-                    DGV_Res_Lonuge.Rows.RemoveAt(rowindex);
+                    DGV_Res_Lonuge.Rows.RemoveAt(e.RowIndex);
                 }
             }
         }
@@ -576,7 +575,6 @@ namespace Restaurants_System.fast_food
             else
                 tax = 0;
 
-            float Full_final_totle;
             // Rows whose line total is still blank are skipped, so a row not yet priced does not
             // break the sum.
             var sub = string.Format("{0:0.00}",
@@ -587,9 +585,8 @@ namespace Restaurants_System.fast_food
                     .Sum(row => Convert.ToDouble(row.Cells["TotleAmount"].FormattedValue)));
 
 
-            sub_totle_txt.Texts = sub.ToString();
+            sub_totle_txt.Texts = sub;
             tax_value_txt.Texts = (float.Parse(sub) * (tax / 100)).ToString();
-            Full_final_totle = float.Parse(tax_value_txt.Texts) + float.Parse(sub_totle_txt.Texts);
 
             // The two discount choices are radio buttons and so exclusive. A percentage uses the
             // entered number as a percent of the sub total, and cash uses it as a fixed amount.
@@ -674,7 +671,7 @@ namespace Restaurants_System.fast_food
         /// </summary>
         private void Pay_But_Click(object sender, EventArgs e)
         {
-            var Delevery_date = dateTimePicker.Value;
+            var order_date = dateTimePicker.Value;
             // An empty order is refused with a warning, and nothing is saved or printed.
             if (DGV_Res_Lonuge.Rows.Count < 1)
             {
@@ -704,7 +701,7 @@ namespace Restaurants_System.fast_food
 
 
                     var Full_Final_Totle = float.Parse(total_final_lbl.Text);
-                    var note = (object)noteTxt.Texts == null ? "No note" : noteTxt.Texts;
+                    var note = noteTxt.Texts == null ? "No note" : noteTxt.Texts;
                     var No_of_items = DGV_Res_Lonuge.Rows.Count;
                     float Paid;
                     // A blank amount paid is taken as paying the final total exactly.
@@ -727,7 +724,7 @@ namespace Restaurants_System.fast_food
                         , discount_Percentage
                         , Totle_After_Discount
                         , order_num
-                        , Delevery_date
+                        , order_date
                         , note
                         , Paid
                         , Full_Final_Totle
@@ -766,7 +763,6 @@ namespace Restaurants_System.fast_food
                     cs.SetParameterValue("@order_id", Convert.ToInt32(d1.Rows[0][0]));
                     cs.SetParameterValue("@Dep_id", Convert.ToInt32(d2.Rows[i][0]));
 
-                    var p1 = new PageSetupDialog();
                     var pageMargins = new CrystalDecisions.Shared.PageMargins();
                     // These margins are also repeated for the receipt below, so both printouts
                     // share the same layout.
@@ -776,7 +772,6 @@ namespace Restaurants_System.fast_food
                     pageMargins.bottomMargin = 350;
                     cs.PrintOptions.ApplyPageMargins(pageMargins);
 
-                    var printDoc1 = new System.Drawing.Printing.PrintDocument();
                     cs.PrintOptions.PrinterName = d2.Rows[i][2].ToString();
                     cs.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.DefaultPaperSize;
 
@@ -801,7 +796,6 @@ namespace Restaurants_System.fast_food
                         Properties.Settings.Default.ID,
                         Properties.Settings.Default.password);
                     cs.SetParameterValue("@order_id", Convert.ToInt32(d1.Rows[0][0]));
-                    var p = new PageSetupDialog();
                     var pageMargins = new CrystalDecisions.Shared.PageMargins();
                     pageMargins.rightMargin = 550;
                     pageMargins.leftMargin = 0;
@@ -809,7 +803,6 @@ namespace Restaurants_System.fast_food
                     pageMargins.bottomMargin = 350;
                     cs.PrintOptions.ApplyPageMargins(pageMargins);
 
-                    var printDoc = new System.Drawing.Printing.PrintDocument();
                     // The receipt goes to the printer named in settings, not to a department
                     // printer.
                     cs.PrintOptions.PrinterName = Properties.Settings.Default.printer_name;
@@ -858,9 +851,9 @@ namespace Restaurants_System.fast_food
         private void Load_Prod_By_Text_search_Panel()
         {
             var dt = new DataTable();
-            if (Cat_name == string.Empty)
+            if (Cat_id == string.Empty)
                 return;
-            dt = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name),
+            dt = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_id),
                 Search_Prod_By_name.Texts);
             MainControlClass.Clear_Controls(flowLayoutPanel2);
 
@@ -912,9 +905,9 @@ namespace Restaurants_System.fast_food
         private void Load_Prod_By_Text_search_Button()
         {
             var dt = new DataTable();
-            if (Cat_name == string.Empty)
+            if (Cat_id == string.Empty)
                 return;
-            dt = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_name),
+            dt = get_product.Get_product_By_Cat_name_and_prod_name(Convert.ToInt32(Cat_id),
                 Search_Prod_By_name.Texts);
             MainControlClass.Clear_Controls(flowLayoutPanel2);
 
