@@ -152,9 +152,9 @@ namespace Restaurants_System.Area
         {
             if (DGV_Area.CurrentRow == null)
                 return;
-            area_NO_txt.Texts = DGV_Area.CurrentRow.Cells["Area_id"].Value.ToString();
             // Fills the hidden area_NO_txt with the row's id; Update_but and Delete_but read the
             // id only from there, so a row must be clicked before either is enabled.
+            area_NO_txt.Texts = DGV_Area.CurrentRow.Cells["Area_id"].Value.ToString();
             NameTxt.Texts = DGV_Area.CurrentRow.Cells["Area_Name"].Value.ToString();
             Area_priceTXT.Texts = DGV_Area.CurrentRow.Cells["Area_price"].Value.ToString();
             New_but.Enabled = true;

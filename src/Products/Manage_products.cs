@@ -35,9 +35,9 @@ namespace Restaurants_System.Products
             DGV_cash_draw.ColumnHeadersDefaultCellStyle.ForeColor = System.Drawing.Color.White;
             DGV_cash_draw.ColumnHeadersDefaultCellStyle.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Regular);
             DGV_cash_draw.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            // Columns 0 to 6 are the display columns and the update and Delete buttons, counted in
-            // designer order, which includes the hidden user_name column. Reordering the designer
-            // columns changes which ones are bold.
+            // Columns 0 to 6 are the display columns and the update button, counted in designer
+            // order, which includes the hidden user_name column. Reordering the designer columns
+            // changes which ones are bold.
             DGV_cash_draw.Columns[0].DefaultCellStyle.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Bold);
             DGV_cash_draw.Columns[1].DefaultCellStyle.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Bold);
             DGV_cash_draw.Columns[2].DefaultCellStyle.Font = new System.Drawing.Font("Times New Roman", 12, System.Drawing.FontStyle.Bold);
@@ -264,7 +264,7 @@ namespace Restaurants_System.Products
         //جلب الكل
         private void get_all_prod_Click(object sender, EventArgs e)
         {
-            // Clearing the name box and the selection raises both search handlers before load_date
+            // Clearing a typed name or a chosen category raises its search handler before load_date
             // shows the full list again.
             Name_search_txt.Texts = "";
             GetCategoryCoboBox.SelectedIndex = -1;

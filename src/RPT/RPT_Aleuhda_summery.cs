@@ -8,11 +8,11 @@ namespace Restaurants_System.RPT
 {
     public partial class RPT_Aleuhda_summery : UserControl
     {
+        Report Report = new Report();
         /// <summary>
         /// Shared for every refresh of this control; each date change replaces the rows of the one
         /// table bound to the grid.
         /// </summary>
-        Report Report = new Report();
         DataTable tb_aleuhda_summery = new DataTable();
         public RPT_Aleuhda_summery()
         {
@@ -59,8 +59,7 @@ namespace Restaurants_System.RPT
             tb_aleuhda_summery.Columns.Add("Expected_for_delivery");
             tb_aleuhda_summery.Columns.Add("Cash_shortage");
 
-            // The grid filled only when the date changed, so today's shifts showed nothing on
-            // open; fill it once for the picker's date.
+            // Filled once here for the picker's date, so today's shifts show on open.
             dateTimePicker_ValueChanged(this, EventArgs.Empty);
         }
         private void dateTimePicker_ValueChanged(object sender, EventArgs e)

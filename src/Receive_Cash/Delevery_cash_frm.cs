@@ -80,8 +80,8 @@ namespace Restaurants_System.Receive_Cash
 
         private void Getdelevery_manCoboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The grid is detached and the shared table cleared, so switching drivers never shows
-            // rows from the previous one.
+            // The shared table is cleared and rebound, so switching drivers never shows rows from
+            // the previous one.
             tbl_Delevery_cash.Rows.Clear();
             DGV_assign_Delevery_man.DataSource = tbl_Delevery_cash;
             DataTable dt = new DataTable();

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace Restaurants_System.Setting
 {
     /// <summary>
-    /// Settings: the receipt printer that the takeaway and dispatch screens print to, and the
-    /// tax and service rates (the hosted tax_setting).
+    /// Settings: the receipt printer that the takeaway, dispatch and dine-in screens print to,
+    /// and the tax and service rates (the hosted tax_setting).
     /// </summary>
     public partial class manage_setting : UserControl
     {
