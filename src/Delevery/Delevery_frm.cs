@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Drawing.Printing;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using Restaurants_System.Ab_Control;

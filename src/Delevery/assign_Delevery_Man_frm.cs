@@ -2,7 +2,6 @@ using CrystalDecisions.Shared;
 using System;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 
 namespace Restaurants_System.Delevery
